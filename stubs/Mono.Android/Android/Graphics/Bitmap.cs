@@ -1,0 +1,104 @@
+// Stand-in for android.graphics.Bitmap, Matrix and Canvas: a bitmap is an ARGB pixel array.
+using System;
+
+namespace Android.Graphics
+{
+	public sealed class Bitmap : Java.Lang.Object
+	{
+		public sealed class Config : Java.Lang.Object
+		{
+			public static readonly Config Argb8888 = new Config ();
+		}
+
+		readonly int[] pixels;
+
+		Bitmap (int width, int height)
+		{
+			if (width <= 0 || height <= 0)
+				throw new ArgumentException ("width and height must be > 0");
+			Width = width;
+			Height = height;
+			pixels = new int[width * height];
+		}
+
+		public int Width { get; }
+		public int Height { get; }
+		public bool IsRecycled { get; private set; }
+
+		public static Bitmap CreateBitmap (int width, int height, Config config) => new Bitmap (width, height);
+
+		/// <summary>The region (x, y, width, height) of source, scaled by the matrix, sampled at the nearest pixel.</summary>
+		public static Bitmap CreateBitmap (Bitmap source, int x, int y, int width, int height, Matrix m, bool filter)
+		{
+			source.CheckAlive ();
+			float sx = m == null ? 1 : m.ScaleX, sy = m == null ? 1 : m.ScaleY;
+			var result = new Bitmap (Math.Max (1, (int) Math.Round (width * sx)), Math.Max (1, (int) Math.Round (height * sy)));
+			for (int j = 0; j < result.Height; j++)
+				for (int i = 0; i < result.Width; i++)
+					result.SetPixel (i, j, source.GetPixel (x + Math.Min (width - 1, (int) (i / sx)), y + Math.Min (height - 1, (int) (j / sy))));
+			return result;
+		}
+
+		public int GetPixel (int x, int y)
+		{
+			CheckAlive ();
+			return pixels[Index (x, y)];
+		}
+
+		public void SetPixel (int x, int y, int color)
+		{
+			CheckAlive ();
+			pixels[Index (x, y)] = color;
+		}
+
+		public void Recycle () => IsRecycled = true;
+
+		int Index (int x, int y)
+		{
+			if (x < 0 || y < 0 || x >= Width || y >= Height)
+				throw new ArgumentException (string.Format ("x ({0}) and y ({1}) must be inside the bitmap", x, y));
+			return y * Width + x;
+		}
+
+		void CheckAlive ()
+		{
+			if (IsRecycled)
+				throw new InvalidOperationException ("Can't use a recycled bitmap");
+		}
+	}
+
+	public class Matrix : Java.Lang.Object
+	{
+		public float ScaleX { get; private set; } = 1;
+		public float ScaleY { get; private set; } = 1;
+
+		public bool PostScale (float sx, float sy)
+		{
+			ScaleX *= sx;
+			ScaleY *= sy;
+			return true;
+		}
+	}
+
+	public class Canvas : Java.Lang.Object
+	{
+		public Canvas (Bitmap bitmap)
+		{
+			Bitmap = bitmap;
+		}
+
+		internal Bitmap Bitmap { get; }
+
+		public int Width => Bitmap.Width;
+		public int Height => Bitmap.Height;
+
+		/// <summary>Fills the rectangle, clipped to the bitmap; with SrcAtop the colour replaces only pixels that are not transparent.</summary>
+		internal void Fill (int left, int top, int right, int bottom, int color, PorterDuff.Mode mode = PorterDuff.Mode.Src)
+		{
+			for (int y = Math.Max (0, top); y < Math.Min (Height, bottom); y++)
+				for (int x = Math.Max (0, left); x < Math.Min (Width, right); x++)
+					if (mode != PorterDuff.Mode.SrcAtop || (Bitmap.GetPixel (x, y) >> 24) != 0)
+						Bitmap.SetPixel (x, y, color);
+		}
+	}
+}
