@@ -15,10 +15,8 @@ namespace Android.App
 		{
 			public Builder (Context context)
 			{
-				Context = context;
 			}
 
-			public Context Context { get; }
 			public string Title { get; private set; }
 			public string Message { get; private set; }
 			public bool Cancelable { get; private set; } = true;

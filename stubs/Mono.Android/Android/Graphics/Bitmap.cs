@@ -25,17 +25,17 @@ namespace Android.Graphics
 		public int Height { get; }
 		public bool IsRecycled { get; private set; }
 
+		/// <summary>A new bitmap, every pixel transparent.</summary>
 		public static Bitmap CreateBitmap (int width, int height, Config config) => new Bitmap (width, height);
 
-		/// <summary>The region (x, y, width, height) of source, scaled by the matrix, sampled at the nearest pixel.</summary>
+		/// <summary>The region (x, y, width, height) of source, scaled by the matrix and rounded as Java's Math.round; with no filter each pixel takes the source pixel under its centre.</summary>
 		public static Bitmap CreateBitmap (Bitmap source, int x, int y, int width, int height, Matrix m, bool filter)
 		{
 			source.CheckAlive ();
-			float sx = m == null ? 1 : m.ScaleX, sy = m == null ? 1 : m.ScaleY;
-			var result = new Bitmap (Math.Max (1, (int) Math.Round (width * sx)), Math.Max (1, (int) Math.Round (height * sy)));
+			var result = new Bitmap ((int) Math.Floor (width * m.ScaleX + 0.5), (int) Math.Floor (height * m.ScaleY + 0.5));
 			for (int j = 0; j < result.Height; j++)
 				for (int i = 0; i < result.Width; i++)
-					result.SetPixel (i, j, source.GetPixel (x + Math.Min (width - 1, (int) (i / sx)), y + Math.Min (height - 1, (int) (j / sy))));
+					result.SetPixel (i, j, source.GetPixel (x + Math.Min (width - 1, (int) ((i + 0.5) / m.ScaleX)), y + Math.Min (height - 1, (int) ((j + 0.5) / m.ScaleY))));
 			return result;
 		}
 
@@ -69,8 +69,8 @@ namespace Android.Graphics
 
 	public class Matrix : Java.Lang.Object
 	{
-		public float ScaleX { get; private set; } = 1;
-		public float ScaleY { get; private set; } = 1;
+		internal float ScaleX { get; private set; } = 1;
+		internal float ScaleY { get; private set; } = 1;
 
 		public bool PostScale (float sx, float sy)
 		{
@@ -82,23 +82,19 @@ namespace Android.Graphics
 
 	public class Canvas : Java.Lang.Object
 	{
+		readonly Bitmap bitmap;
+
 		public Canvas (Bitmap bitmap)
 		{
-			Bitmap = bitmap;
+			this.bitmap = bitmap;
 		}
 
-		internal Bitmap Bitmap { get; }
-
-		public int Width => Bitmap.Width;
-		public int Height => Bitmap.Height;
-
-		/// <summary>Fills the rectangle, clipped to the bitmap; with SrcAtop the colour replaces only pixels that are not transparent.</summary>
-		internal void Fill (int left, int top, int right, int bottom, int color, PorterDuff.Mode mode = PorterDuff.Mode.Src)
+		/// <summary>Sets the pixels of the rectangle, clipped to the bitmap, to the colour.</summary>
+		internal void Fill (int left, int top, int right, int bottom, int color)
 		{
-			for (int y = Math.Max (0, top); y < Math.Min (Height, bottom); y++)
-				for (int x = Math.Max (0, left); x < Math.Min (Width, right); x++)
-					if (mode != PorterDuff.Mode.SrcAtop || (Bitmap.GetPixel (x, y) >> 24) != 0)
-						Bitmap.SetPixel (x, y, color);
+			for (int y = Math.Max (0, top); y < Math.Min (bitmap.Height, bottom); y++)
+				for (int x = Math.Max (0, left); x < Math.Min (bitmap.Width, right); x++)
+					bitmap.SetPixel (x, y, color);
 		}
 	}
 }

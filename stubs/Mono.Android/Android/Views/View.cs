@@ -18,74 +18,49 @@ namespace Android.Views
 		public static class MeasureSpec
 		{
 			public static int MakeMeasureSpec (int size, MeasureSpecMode mode) => (size & 0x3fffffff) | (int) mode;
-			public static MeasureSpecMode GetMode (int measureSpec) => (MeasureSpecMode) (measureSpec & unchecked ((int) 0xc0000000));
-			public static int GetSize (int measureSpec) => measureSpec & 0x3fffffff;
 		}
+
+		int right, bottom;
 
 		public View (Context context)
 		{
-			Context = context;
 		}
 
-		public Context Context { get; }
 		public Drawable Background { get; set; }
 		public int MinimumWidth { get; set; }
 		public int MinimumHeight { get; set; }
 		public int Left { get; private set; }
 		public int Top { get; private set; }
-		public int Right { get; private set; }
-		public int Bottom { get; private set; }
-		public int Width => Right - Left;
-		public int Height => Bottom - Top;
 		public int MeasuredWidth { get; private set; }
 		public int MeasuredHeight { get; private set; }
 		public Bitmap DrawingCache { get; private set; }
 
+		/// <summary>As a plain view: an unspecified spec gives the minimum size, the others their size.</summary>
 		public void Measure (int widthMeasureSpec, int heightMeasureSpec)
 		{
-			MeasuredWidth = Resolve (MinimumWidth, widthMeasureSpec);
-			MeasuredHeight = Resolve (MinimumHeight, heightMeasureSpec);
-		}
-
-		static int Resolve (int size, int spec)
-		{
-			switch (MeasureSpec.GetMode (spec)) {
-			case MeasureSpecMode.Exactly:
-				return MeasureSpec.GetSize (spec);
-			case MeasureSpecMode.AtMost:
-				return System.Math.Min (size, MeasureSpec.GetSize (spec));
-			default:
-				return size;
-			}
+			MeasuredWidth = (widthMeasureSpec & unchecked ((int) 0xc0000000)) == 0 ? MinimumWidth : widthMeasureSpec & 0x3fffffff;
+			MeasuredHeight = (heightMeasureSpec & unchecked ((int) 0xc0000000)) == 0 ? MinimumHeight : heightMeasureSpec & 0x3fffffff;
 		}
 
 		public void Layout (int l, int t, int r, int b)
 		{
 			Left = l;
 			Top = t;
-			Right = r;
-			Bottom = b;
+			right = r;
+			bottom = b;
 		}
 
+		/// <summary>Draws the background over the view's laid-out size into a new cache; an empty view has none.</summary>
 		public void BuildDrawingCache ()
 		{
-			if (Width <= 0 || Height <= 0)
+			DrawingCache = null;
+			if (right - Left <= 0 || bottom - Top <= 0)
 				return;
-			DrawingCache = Bitmap.CreateBitmap (Width, Height, Bitmap.Config.Argb8888);
-			Draw (new Canvas (DrawingCache));
-		}
-
-		public void Draw (Canvas canvas)
-		{
+			DrawingCache = Bitmap.CreateBitmap (right - Left, bottom - Top, Bitmap.Config.Argb8888);
 			if (Background != null) {
-				Background.SetBounds (0, 0, Width, Height);
-				Background.Draw (canvas);
+				Background.SetBounds (0, 0, right - Left, bottom - Top);
+				Background.Draw (new Canvas (DrawingCache));
 			}
-			OnDraw (canvas);
-		}
-
-		protected virtual void OnDraw (Canvas canvas)
-		{
 		}
 	}
 

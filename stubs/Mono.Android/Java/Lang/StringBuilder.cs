@@ -11,8 +11,6 @@ namespace Java.Lang
 			return this;
 		}
 
-		public int Length () => text.Length;
-
 		public override string ToString () => text.ToString ();
 	}
 
@@ -26,8 +24,6 @@ namespace Java.Lang
 				text.Append (value ?? "null");
 			return this;
 		}
-
-		public int Length () => text.Length;
 
 		public override string ToString ()
 		{
