@@ -27,7 +27,8 @@
  * - Values: parameters receive Java values as above (a Java-side object, a C# peer such as the app's
  *   listener or Activity, a string, a boxed Integer, an IDictionary whose keys and values are Java values,
  *   an IList, a string[]...), or the handle itself for an IntPtr parameter. A return value is a Java value
- *   the same way (a bool answers Ljava/lang/Boolean;).
+ *   the same way (a bool answers Ljava/lang/Boolean;). JavaVM.Handle (value) and JavaVM.Get (handle) turn
+ *   one into the other. Give each Java name one class: the last one read would play it.
  * - Enums: derive from JavaEnum and declare the constants as public static readonly fields of the class,
  *   in order: name(), ordinal(), toString(), values() and valueOf(String) come with it.
  * - Calling back: JavaVM.Call (listener, "onPayment", "(Lcielo/orders/domain/Order;)V", order) calls a

@@ -3,6 +3,7 @@
 // peer and gets its handle the first time one is asked for; a wrapper carries its Java object's handle.
 using System;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using Android.Runtime;
 using Java.Interop;
 
@@ -57,7 +58,8 @@ namespace Java.Lang
 			try {
 				return (IJavaObject) Activator.CreateInstance (wrapper, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, transfer }, null);
 			} catch (TargetInvocationException e) when (e.InnerException != null) {
-				throw e.InnerException;
+				ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
+				throw;
 			}
 		}
 
