@@ -16,6 +16,7 @@ using Xunit;
 namespace FenteDex.PosCardAndroid.Tests.Cielo
 {
     // The binding's calls through the stand-in Java VM, as the app makes them.
+    [Collection("printer")]
     public class JavaVmTests
     {
         sealed class Listener : Java.Lang.Object, IServiceBindListener, IPrinterListener
