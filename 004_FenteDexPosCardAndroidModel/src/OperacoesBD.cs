@@ -9,7 +9,7 @@ using System.Linq;
 using System.Text;
 using System.Threading;
 using FenteDex.PosCardAndroid.Framework;
-using FenteDex.PosCardAndroid.Framework.Enumerators;
+using static FenteDex.PosCardAndroid.Framework.Enumerators;
 using static FenteDex.PosCardAndroid.Framework.Extensions;
 using static FenteDex.PosCardAndroid.Framework.Utils;
 
@@ -370,13 +370,13 @@ namespace FenteDex.PosCardAndroid.Model
         {
             switch (report)
             {
-                case Reports.DocumentosFiscaisEletronicos:
+                case Reports.DFe:
                     return this.DocumentoFiscalEletronico(entradas);
-                case Reports.AbastecimentosEmAberto:
+                case Reports.Funcionario_AbastecimentoEmAberto:
                     return this.Funcionario_AbastecimentosEmAberto(entradas);
-                case Reports.VendaPorFormaDePagamento:
+                case Reports.Funcionario_CaixaFormasPagamento:
                     return this.Funcionario_CaixaFormasPagamento(entradas);
-                case Reports.VendaPorProduto:
+                case Reports.Funcionario_VendasPorProduto:
                     return this.Funcionario_VendasPorProduto(entradas);
                 default:
                     return string.Empty;
