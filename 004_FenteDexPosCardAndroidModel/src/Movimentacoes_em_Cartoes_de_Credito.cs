@@ -65,6 +65,7 @@ namespace FenteDex.PosCardAndroid.Model
         public virtual Funcionários Funcionários { get; set; }
         public virtual Plano_de_Contas Plano_de_Contas { get; set; }
         public virtual Plano_de_Contas Plano_de_Contas1 { get; set; }
+        [ForeignKey("T006_ID")]
         public virtual T006_CupomNominalPorMovimento T006_CupomNominalPorMovimento { get; set; }
     }
 }
