@@ -66,11 +66,15 @@ namespace FenteDex.PosCardAndroid.Tests.Model
                 db.Empresa.Add(Valido(new Empresa { CNPJ = "00.000.000/0001-00", RazaoSocial = "POSTO EXEMPLO LTDA", InscricaoEstadual = "100000001", Endereco = "AV. CENTRAL", Numero = "100", Complemento = "QD 1", Bairro = "CENTRO", Cidade = "GOIANIA", UF = "GO", CEP = "74000-000", NumeroTelefone = "6200000000", EMail = "posto@exemplo.example", NFeInfo = "0123456789ABCDEF", LastUpdateDllMD5 = "FEDCBA9876543210" }));
                 db.C005_UF.Add(new C005_UF { C005_ID = 52, C005_Sigla = "GO", C005_Nome = "GOIAS" });
                 db.C003_UnidadesDeMedida.Add(new C003_UnidadesDeMedida { C003_Unidade = "UN", C003_Descricao = "UNIDADE" });
-                db.C003_UnidadesDeMedida.Add(new C003_UnidadesDeMedida { C003_Unidade = "L", C003_Descricao = "LITRO" });
                 db.Plano_de_Contas.Add(new Plano_de_Contas { Código = "101.001.0001", Descrição = "Cartoes a receber" });
                 db.Modelo___Notas_Fiscais.Add(Valido(new Modelo___Notas_Fiscais { Código = CodigoNFCe, Descrição = "NFC-e", Modelo = "65", Serie = "1", SubSerie = "", IsNFEletronica = true, IsNFCe = true }));
-                db.SaveChanges();
             }
+            if (db.C003_UnidadesDeMedida.Find("L") == null)
+            {
+                // the example's back office sells no fuel and makes the rest alone
+                db.C003_UnidadesDeMedida.Add(new C003_UnidadesDeMedida { C003_Unidade = "L", C003_Descricao = "LITRO" });
+            }
+            db.SaveChanges();
         }
 
         /// <summary>The shift code, made or given the pumps it serves (';' between them, "" all, "*" none).</summary>
