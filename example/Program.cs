@@ -92,31 +92,24 @@ static class Program
         return gravada ? 0 : 1;
     }
 
-    /// <summary>The back office's part: company, NFC-e model, terminal, employee, open shift and product; a second run reuses them.</summary>
+    /// <summary>The back office's part, on the stand-in's database made afresh: company, NFC-e model, terminal, employee, open shift and product.</summary>
     static Terminal_InputValuesBD BackOffice()
     {
         using (var db = new DbModel())
         {
+            db.Database.EnsureDeleted();
             db.Database.EnsureCreated();
-            if (!db.Empresa.Any())
-            {
-                db.Empresa.Add(Valido(new Empresa { CNPJ = "00.000.000/0001-00", RazaoSocial = "POSTO EXEMPLO LTDA", InscricaoEstadual = "100000001", Endereco = "AV. CENTRAL", Numero = "100", Complemento = "QD 1", Bairro = "CENTRO", Cidade = "GOIANIA", UF = "GO", CEP = "74000-000", NumeroTelefone = "6200000000", EMail = "posto@exemplo.example", NFeInfo = "0123456789ABCDEF", LastUpdateDllMD5 = "FEDCBA9876543210" }));
-                db.C005_UF.Add(new C005_UF { C005_ID = 52, C005_Sigla = "GO", C005_Nome = "GOIAS" });
-                db.C003_UnidadesDeMedida.Add(new C003_UnidadesDeMedida { C003_Unidade = "UN", C003_Descricao = "UNIDADE" });
-                db.Plano_de_Contas.Add(new Plano_de_Contas { Código = "101.001.0001", Descrição = "Cartoes a receber" });
-                db.Modelo___Notas_Fiscais.Add(Valido(new Modelo___Notas_Fiscais { Código = "NFCE65", Descrição = "NFC-e", Modelo = "65", Serie = "1", SubSerie = "", IsNFEletronica = true, IsNFCe = true }));
-            }
-            if (db.Turnos.Find(Turno) == null)
-                db.Turnos.Add(new Turnos { Código = Turno, MultiCaixa_Bicos = "" });
+            db.Empresa.Add(Valido(new Empresa { CNPJ = "00.000.000/0001-00", RazaoSocial = "POSTO EXEMPLO LTDA", InscricaoEstadual = "100000001", Endereco = "AV. CENTRAL", Numero = "100", Complemento = "QD 1", Bairro = "CENTRO", Cidade = "GOIANIA", UF = "GO", CEP = "74000-000", NumeroTelefone = "6200000000", EMail = "posto@exemplo.example", NFeInfo = "0123456789ABCDEF", LastUpdateDllMD5 = "FEDCBA9876543210" }));
+            db.C005_UF.Add(new C005_UF { C005_ID = 52, C005_Sigla = "GO", C005_Nome = "GOIAS" });
+            db.C003_UnidadesDeMedida.Add(new C003_UnidadesDeMedida { C003_Unidade = "UN", C003_Descricao = "UNIDADE" });
+            db.Plano_de_Contas.Add(new Plano_de_Contas { Código = "101.001.0001", Descrição = "Cartoes a receber" });
+            db.Modelo___Notas_Fiscais.Add(Valido(new Modelo___Notas_Fiscais { Código = "NFCE65", Descrição = "NFC-e", Modelo = "65", Serie = "1", SubSerie = "", IsNFEletronica = true, IsNFCe = true }));
+            db.Turnos.Add(new Turnos { Código = Turno, MultiCaixa_Bicos = "" });
             string mac = TsCripto.EncriptarECF(Mac), modelo = TsCripto.EncriptarECF(Modelo);
-            if (!db.Impressoras_Fiscais.Any(i => i.Número_Série_ECF == mac && i.WorkStation == modelo))
-                db.Impressoras_Fiscais.Add(Valido(new Impressoras_Fiscais { Código = (db.Impressoras_Fiscais.Max(i => (int?)i.Código) ?? 0) + 1, Caixa = Turno, Número_Série_ECF = mac, WorkStation = modelo, IsUtilizaPDV_POS = true }));
-            if (db.Funcionários.Find("000001") == null)
-                db.Funcionários.Add(new Funcionários { Código = "000001", Nome = "FRENTISTA EXEMPLO" });
-            if (!db.Movimentações.Any(m => m.Caixa == Turno && m.Data_Fechamento == null))
-                db.Movimentações.Add(new Movimentações { Caixa = Turno, Data_Abertura = DateTime.Today, Hora_Abertura = DateTime.Now, Responsável = "FRENTISTA EXEMPLO", Valor_Cartões = 0, Valor_Dinheiro = 0, Valor_Produtos = 0, Valor_Combustíveis = 0, Valor_Descontos = 0, Valor_Acrescimos = 0, Valor_Descontos_ClienteEspecial = 0, Valor_Acrescimos_ClienteEspecial = 0, Valor_Descontos_Vendas_Automático = 0, Valor_Acrescimos_Vendas = 0 });
-            if (db.Produtos.Find(Produto) == null)
-                db.Produtos.Add(Valido(new Produtos { Código = Produto, Descrição = "OLEO 1L", Unidade = "UN", IsCombustivel = false, Serviço = false, Alíquota = 0, Qtde_Atual = 1000, Qtde_Vendida = 0, Valor_Venda = 32.5m }));
+            db.Impressoras_Fiscais.Add(Valido(new Impressoras_Fiscais { Código = 1, Caixa = Turno, Número_Série_ECF = mac, WorkStation = modelo, IsUtilizaPDV_POS = true }));
+            db.Funcionários.Add(new Funcionários { Código = "000001", Nome = "FRENTISTA EXEMPLO" });
+            db.Movimentações.Add(new Movimentações { Caixa = Turno, Data_Abertura = DateTime.Today, Hora_Abertura = DateTime.Now, Responsável = "FRENTISTA EXEMPLO", Valor_Cartões = 0, Valor_Dinheiro = 0, Valor_Produtos = 0, Valor_Combustíveis = 0, Valor_Descontos = 0, Valor_Acrescimos = 0, Valor_Descontos_ClienteEspecial = 0, Valor_Acrescimos_ClienteEspecial = 0, Valor_Descontos_Vendas_Automático = 0, Valor_Acrescimos_Vendas = 0 });
+            db.Produtos.Add(Valido(new Produtos { Código = Produto, Descrição = "OLEO 1L", Unidade = "UN", IsCombustivel = false, Serviço = false, Alíquota = 0, Qtde_Atual = 1000, Qtde_Vendida = 0, Valor_Venda = 32.5m }));
             db.SaveChanges();
 
             return new Terminal_InputValuesBD

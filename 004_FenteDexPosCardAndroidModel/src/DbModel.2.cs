@@ -786,6 +786,16 @@ namespace FenteDex.PosCardAndroid.Model
 
 			modelBuilder.Entity<T008_Nfe_Solicitacoes>(entity =>
 			{
+				entity.HasKey(e => new { e.T008_IDNF, e.T008_Tipo, e.T008_Estacao });
+			});
+
+			modelBuilder.Entity<T010_NumerosDeNFEmitidas>(entity =>
+			{
+				entity.HasKey(e => new { e.IDModelo, e.T010_ID });
+			});
+
+			modelBuilder.Entity<T008_Nfe_Solicitacoes>(entity =>
+			{
 				entity.Property(e => e.T008_Destinatarios)
 					.IsUnicode(false);
 			});

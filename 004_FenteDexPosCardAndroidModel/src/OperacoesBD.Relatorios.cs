@@ -45,7 +45,8 @@ namespace FenteDex.PosCardAndroid.Model
 
             foreach (var documento in documentos)
             {
-                var pedidos = solicitacoes.Where(t => t.T008_IDNF == documento.Codigo && t.T008_Tipo != 97 && t.T008_Tipo != 99).ToList();
+                // pendente enquanto espera uma solicitação de emissão (0 ou 11); o pedido de e-mail (10) não muda a situação
+                var pedidos = solicitacoes.Where(t => t.T008_IDNF == documento.Codigo && (t.T008_Tipo == 0 || t.T008_Tipo == 11)).ToList();
                 string erro = pedidos.Select(t => t.T008_MensagemErro).FirstOrDefault(e => !string.IsNullOrEmpty(e));
                 string situacao = erro != null ? "Erro" : pedidos.Any() ? "Pendente" : "Concluido";
 

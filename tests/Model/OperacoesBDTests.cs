@@ -141,9 +141,37 @@ namespace FenteDex.PosCardAndroid.Tests.Model
                 Assert.False(db.Códigos_de_Vendas.Any(v => v.IDECF == terminal.BD_EcfTerminal.Código));
                 Assert.False(db.T001_MeiosDePagtoUtilizadosNaECF.Any(p => p.IDECF == terminal.BD_EcfTerminal.Código));
                 Assert.False(db.Cartões_de_Crédito.Any(c => c.Descrição == cartao));
-                Assert.False(db.T010_NumerosDeNFEmitidas.Any(t => t.T010_ID == terminal.BD_IDNF.T010_ID));
+                Assert.False(db.T010_NumerosDeNFEmitidas.Any(t => t.IDModelo == Semente.CodigoNFCe && t.T010_ID == terminal.BD_IDNF.T010_ID));
                 var turno = db.Movimentações.Single(m => m.Código == terminal.BD_CaixaAberto.Código);
                 Assert.Equal((0m, 0m), (turno.Valor_Cartões.Value, turno.Valor_Dinheiro.Value));
+            }
+        }
+
+        [Fact]
+        public void SetVendaCompleta_NFeDepoisDeNFCeNumeradaEmSeuModelo()
+        {
+            var op = new OperacoesBD();
+            Vendido(op);
+            var terminal = Semente.Terminal();
+            using (var db = new DbModel())
+            {
+                terminal.BD_Modelo_NFe = Semente.Valido(new Modelo___Notas_Fiscais { Código = Semente.Codigo<Modelo___Notas_Fiscais>(db, 6, c => m => m.Código == c), Descrição = "NF-e", Modelo = "55", Serie = "1", SubSerie = "", IsNFEletronica = true, IsNFCe = false });
+                db.Modelo___Notas_Fiscais.Add(terminal.BD_Modelo_NFe);
+                db.SaveChanges();
+            }
+            terminal.IsNFCe = false;
+            Semente.Item(terminal, Semente.Produto("AGUA"), 1, 3);
+            Semente.Dinheiro(terminal, 3m);
+            string erro = string.Empty;
+
+            Assert.True(op.SetVendaCompleta(terminal, ref erro, new SettingsFile()), erro);
+
+            using (var db = new DbModel())
+            {
+                Assert.True(db.T010_NumerosDeNFEmitidas.Any(t => t.IDModelo == Semente.CodigoNFCe && t.T010_ID == 1));
+                var documento = db.NotasFiscais_Movimentos.Single(n => n.Codigo == terminal.BD_NFMovimento.Codigo);
+                Assert.Equal((1, terminal.BD_Modelo_NFe.Código), (documento.Numero_Nota_Fiscal, documento.Codigo_Modelo));
+                Assert.Equal("55", db.T008_Nfe_Solicitacoes.Single(t => t.T008_IDNF == documento.Codigo).T008_Modelo);
             }
         }
 
@@ -194,22 +222,24 @@ namespace FenteDex.PosCardAndroid.Tests.Model
         }
 
         [Fact]
-        public void SetSendEmail_PedeOEnvioDoDocumentoAoEscritorio()
+        public void SetSendEmail_PedeOEnvioDoDocumentoAutorizadoAoEscritorio()
         {
             var op = new OperacoesBD();
             var terminal = Vendido(op);
             int nf = terminal.BD_NFMovimento.Codigo;
             using (var db = new DbModel())
             {
-                db.T008_Nfe_Solicitacoes.Where(t => t.T008_IDNF == nf).ExecuteDelete();
+                db.T008_Nfe_Solicitacoes.Where(t => t.T008_IDNF == nf).ExecuteUpdate(s => s.SetProperty(t => t.T008_Tipo, 99));
             }
+            Assert.Equal(OperacoesBDT008.Autorizada, op.GetWaitDFeAuthorization(terminal));
 
             Assert.True(op.SetSendEmail("cliente@exemplo.example", terminal));
 
             using (var db = new DbModel())
             {
-                var pedido = db.T008_Nfe_Solicitacoes.Single(t => t.T008_IDNF == nf);
-                Assert.Equal((10, "cliente@exemplo.example", "65", terminal.MacTerminal), (pedido.T008_Tipo, pedido.T008_Destinatarios, pedido.T008_Modelo, pedido.T008_Estacao));
+                var pedidos = db.T008_Nfe_Solicitacoes.Where(t => t.T008_IDNF == nf).OrderBy(t => t.T008_Tipo).ToList();
+                Assert.Equal(new[] { 10, 99 }, pedidos.Select(t => t.T008_Tipo));
+                Assert.Equal(("cliente@exemplo.example", "65", terminal.MacTerminal), (pedidos[0].T008_Destinatarios, pedidos[0].T008_Modelo, pedidos[0].T008_Estacao));
             }
             Assert.False(op.SetSendEmail("outro@exemplo.example", terminal));
         }

@@ -38,18 +38,18 @@ namespace FenteDex.PosCardAndroid.Tests.Model
             var outro = Semente.Terminal();
             using (var db = new DbModel())
             {
-                void Nota(int numero, decimal total, int? tipo, string erro = null, Terminal_InputValuesBD de = null)
+                void Nota(int numero, decimal total, int? tipo, string erro = null, Terminal_InputValuesBD de = null, bool email = false)
                 {
                     var nf = db.NotasFiscais_Movimentos.Add(new NotasFiscais_Movimentos { Numero_Nota_Fiscal = numero, ValorTotalDaNota = total, DataHora_Movimento = Hora, Codigo_Modelo = Semente.CodigoNFCe }).Entity;
                     db.SaveChanges();
                     db.NotasFiscais_Itens.Add(new NotasFiscais_Itens { Codigo_NF = nf.Codigo, Codigo_Venda = Venda(db, terminal, de).Código });
-                    if (tipo != null)
-                        db.T008_Nfe_Solicitacoes.Add(new T008_Nfe_Solicitacoes { T008_IDNF = nf.Codigo, T008_Tipo = tipo.Value, T008_MensagemErro = erro, T008_Modelo = "65", T008_DataHora = Hora });
+                    foreach (int t in new[] { tipo, email ? 10 : (int?)null }.OfType<int>())
+                        db.T008_Nfe_Solicitacoes.Add(new T008_Nfe_Solicitacoes { T008_IDNF = nf.Codigo, T008_Tipo = t, T008_MensagemErro = erro, T008_Modelo = "65", T008_Estacao = terminal.MacTerminal, T008_DataHora = Hora });
                     db.SaveChanges();
                 }
                 Nota(101, 12.5m, 0);
                 Nota(102, 1030m, 0, "Rejeicao 539: Duplicidade de NF-e com diferenca na chave");
-                Nota(103, 7.25m, 97);
+                Nota(103, 7.25m, 97, email: true);
                 Nota(104, 5m, null);
                 Nota(105, 99m, null, de: outro);
             }

@@ -8,13 +8,14 @@ using Xunit;
 
 namespace FenteDex.PosCardAndroid.Tests.Model
 {
-    /// <summary>The model's tables, made once in the stand-in's database (EnsureCreated).</summary>
+    /// <summary>The stand-in's database, made afresh once with the model's tables, whatever an earlier model left there.</summary>
     public sealed class BancoFixture
     {
         public BancoFixture()
         {
             using (var db = new DbModel())
             {
+                db.Database.EnsureDeleted();
                 db.Database.EnsureCreated();
             }
         }
