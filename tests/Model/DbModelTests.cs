@@ -20,17 +20,18 @@ namespace FenteDex.PosCardAndroid.Tests.Model
         [Fact]
         public void SqlQuery_LeAsLinhasNaTransacao()
         {
-            var funcionario = Semente.Terminal().BD_Funcionario;
-            string sql = $"SELECT \"Código\", \"Nome\", \"Data_Cadastro\" FROM \"Funcionários\" WHERE \"Código\" = '{funcionario.Código}'";
+            const string sql = "SELECT \"Código\", \"Nome\", \"Data_Cadastro\" FROM \"Funcionários\" WHERE \"Código\" = 'SQL001'";
             using (var db = new DbModel())
             {
+                db.Funcionários.Add(new Funcionários { Código = "SQL001", Nome = "FRENTISTA EXEMPLO" });
+                db.SaveChanges();
                 Assert.Null(db.SqlQuery<Linha>(sql));
 
                 using (db.Database.BeginTransaction())
                 {
                     var linha = Assert.Single(db.SqlQuery<Linha>(sql));
-                    Assert.Equal((funcionario.Código, "FRENTISTA EXEMPLO", (DateTime?)null), (linha.Código, linha.Nome, linha.Data_Cadastro));
-                    Assert.Equal(new[] { 1 }, db.SqlQuery<int>($"SELECT count(*)::int FROM \"Funcionários\" WHERE \"Código\" = '{funcionario.Código}'"));
+                    Assert.Equal(("SQL001", "FRENTISTA EXEMPLO", (DateTime?)null), (linha.Código, linha.Nome, linha.Data_Cadastro));
+                    Assert.Equal(new[] { 1 }, db.SqlQuery<int>("SELECT count(*)::int FROM \"Funcionários\" WHERE \"Código\" = 'SQL001'"));
                 }
             }
         }

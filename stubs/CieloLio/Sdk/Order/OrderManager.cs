@@ -56,7 +56,7 @@ namespace CieloLio.Sdk.Order
 
 		/// <summary>The payment kinds the terminal takes: one PrimaryProduct for each PaymentCode.</summary>
 		public IList<PrimaryProduct> RetrievePaymentType (Context context) =>
-			JavaEnum.Values (typeof (PaymentCode)).Cast<PaymentCode> ().Select (code => new PrimaryProduct (code.Name (), code.GetCode ())).ToList ();
+			JavaEnum.Values (typeof (PaymentCode)).Cast<PaymentCode> ().Select (code => new PrimaryProduct (code.Name ())).ToList ();
 
 		public Orders.Domain.Order CreateDraftOrder (string reference) => new Orders.Domain.Order (reference);
 

@@ -9,8 +9,6 @@ namespace Android.Views
 	public enum MeasureSpecMode
 	{
 		Unspecified = 0,
-		Exactly = 1073741824,
-		AtMost = -2147483648,
 	}
 
 	public class View : Java.Lang.Object
@@ -35,11 +33,11 @@ namespace Android.Views
 		public int MeasuredHeight { get; private set; }
 		public Bitmap DrawingCache { get; private set; }
 
-		/// <summary>As a plain view: an unspecified spec gives the minimum size, the others their size.</summary>
+		/// <summary>As a plain view given unspecified specs: its minimum size.</summary>
 		public void Measure (int widthMeasureSpec, int heightMeasureSpec)
 		{
-			MeasuredWidth = (widthMeasureSpec & unchecked ((int) 0xc0000000)) == 0 ? MinimumWidth : widthMeasureSpec & 0x3fffffff;
-			MeasuredHeight = (heightMeasureSpec & unchecked ((int) 0xc0000000)) == 0 ? MinimumHeight : heightMeasureSpec & 0x3fffffff;
+			MeasuredWidth = MinimumWidth;
+			MeasuredHeight = MinimumHeight;
 		}
 
 		public void Layout (int l, int t, int r, int b)

@@ -128,14 +128,12 @@ namespace Java.Interop
 			return method;
 		}
 
-		/// <summary>The static field id for name: a public static field or property of that name.</summary>
+		/// <summary>The static field id for name: a public static field of that name.</summary>
 		public JavaField Field (string name)
 		{
 			const BindingFlags flags = BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy;
 			if (Type?.GetField (name, flags) is FieldInfo field)
 				return new JavaField (() => field.GetValue (null));
-			if (Type?.GetProperty (name, flags) is PropertyInfo property)
-				return new JavaField (() => property.GetValue (null));
 			throw new MissingFieldException ($"{Name} has no static field {name}: give {Type?.FullName ?? "the class that plays it"} a public static field of that name");
 		}
 
@@ -297,7 +295,7 @@ namespace Java.Interop
 			if (fits.Count == 0)
 				return null;
 			if (fits.Count > 1 && fits [0].Fit == fits [1].Fit)
-				throw new AmbiguousMatchException ($"{klass.Type.FullName}: {fits [0].Member} and {fits [1].Member} both play {name}{signature}; mark one [JavaSignature (\"{signature}\")]");
+				throw new AmbiguousMatchException ($"{klass.Type.FullName}: {fits [0].Member} and {fits [1].Member} both play {name}{signature}");
 			var member = fits [0].Member;
 			var types = member.GetParameters ().Select (p => p.ParameterType).ToArray ();
 			return (self, args) => {
@@ -311,9 +309,6 @@ namespace Java.Interop
 		/// <summary>How well a member's C# types fit a JNI signature: 2 a parameter for its very type, 1 for a boxed primitive, 0 for any object; -1 where it can't.</summary>
 		static int Fit (MethodBase member, string signature, string[] parameters, string returns)
 		{
-			string given = member.GetCustomAttribute<JavaSignatureAttribute> ()?.Signature;
-			if (given != null)
-				return given == signature ? int.MaxValue : -1;
 			var types = member.GetParameters ().Select (p => p.ParameterType).ToArray ();
 			if (types.Length != parameters.Length)
 				return -1;
@@ -350,20 +345,12 @@ namespace Java.Interop
 			return null;
 		}
 
-		/// <summary>What every Java object has: toString, hashCode, equals, and a boxed primitive's intValue, booleanValue...</summary>
+		/// <summary>What every Java object has: toString.</summary>
 		static Func<object, object[], object> Everyone (string name, string signature)
 		{
-			switch (name + signature) {
-			case "toString()Ljava/lang/String;":
+			if (name + signature == "toString()Ljava/lang/String;")
 				return (self, args) => ToJavaString (self);
-			case "hashCode()I":
-				return (self, args) => self.GetHashCode ();
-			case "equals(Ljava/lang/Object;)Z":
-				return (self, args) => Equals (self, args [0]);
-			}
-			var primitive = signature.Length == 3 && signature.StartsWith ("()") && name.EndsWith ("Value") ? JavaClass.Parse (signature).Return : null;
-			var type = primitive == null ? null : new[] { typeof (bool), typeof (sbyte), typeof (char), typeof (short), typeof (int), typeof (long), typeof (float), typeof (double) }.FirstOrDefault (t => JavaClass.Descriptor (t) == primitive);
-			return type == null ? null : (self, args) => Convert.ChangeType (self, type);
+			return null;
 		}
 
 		static string ToJavaString (object value)

@@ -16,14 +16,13 @@
  *   the app's folder that references Mono.Android. A Java subclass extends the C# class of its superclass.
  * - Names: a public method plays the Java method named as it is with a lower-case first letter (AddItem
  *   plays addItem); a public property X plays getX (isX for a bool) and setX; public constructors play
- *   <init>; static members play static methods; a public static field or property plays the static field
- *   of its exact name (DEBITO_AVISTA).
+ *   <init>; static members play static methods; a public static field plays the static field of its
+ *   exact name (DEBITO_AVISTA).
  * - Signatures: of the members so named, the one whose C# types fit the JNI signature that the binding asks
  *   for is called: bool Z, sbyte B, char C, short S, int I, long J, float F, double D, void V, string
  *   Ljava/lang/String;, a [JavaClass] or [Register] type its own name (Android.Content.Context is
  *   Landroid/content/Context;), arrays [ of these; any other reference type (object, IDictionary, IList,
- *   Exception, IntPtr...) takes any object. The closest fit wins; where two fit alike, mark the one meant
- *   with [JavaSignature ("(...)V")].
+ *   Exception, IntPtr...) takes any object. The closest fit wins; no two may fit alike.
  * - Values: parameters receive Java values as above (a Java-side object, a C# peer such as the app's
  *   listener or Activity, a string, a boxed Integer, an IDictionary whose keys and values are Java values,
  *   an IList, a string[]...), or the handle itself for an IntPtr parameter. A return value is a Java value
@@ -38,8 +37,8 @@
  *   binding's n_ method runs; on a Java-side object it calls the member as above.
  * - Exceptions: an exception thrown on the Java side (any C# exception) reaches the binding's caller as a
  *   Java.Lang.Throwable whose Message is its message and whose InnerException is the exception itself.
- * - toString, hashCode and equals of every object are the C# ToString (lower case for a bool, "name@hash"
- *   where the class does not override it), GetHashCode and Equals.
+ * - toString of every object is the C# ToString (lower case for a bool, "name@hash" where the class does
+ *   not override it).
  */
 using System;
 using System.Collections;
@@ -64,18 +63,6 @@ namespace Java.Interop
 		}
 
 		public string Name { get; }
-	}
-
-	/// <summary>Gives the JNI signature that a Java-side member plays, where its C# types leave a choice.</summary>
-	[AttributeUsage (AttributeTargets.Method | AttributeTargets.Constructor)]
-	public sealed class JavaSignatureAttribute : Attribute
-	{
-		public JavaSignatureAttribute (string signature)
-		{
-			Signature = signature;
-		}
-
-		public string Signature { get; }
 	}
 
 	public static class JavaVM

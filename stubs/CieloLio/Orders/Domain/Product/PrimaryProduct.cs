@@ -6,15 +6,13 @@ namespace CieloLio.Orders.Domain.Product
 	[JavaClass ("cielo/orders/domain/product/PrimaryProduct")]
 	public sealed class PrimaryProduct
 	{
-		public PrimaryProduct (string name, long code)
+		readonly string name;
+
+		public PrimaryProduct (string name)
 		{
-			Name = name;
-			Code = code;
+			this.name = name;
 		}
 
-		public string Name { get; }
-		public long Code { get; }
-
-		public override string ToString () => Name;
+		public override string ToString () => name;
 	}
 }
