@@ -175,7 +175,7 @@ namespace FenteDex.PosCardAndroid.Tests.Model
             }
         }
 
-        /// <summary>A completed sale of one product paid in cash, as the tests of the DF-e and the e-mail start from.</summary>
+        /// <summary>A completed sale of one product paid in cash, as the tests of the DF-e, the e-mail and the NF-e numbering start from.</summary>
         private static Terminal_InputValuesBD Vendido(OperacoesBD op)
         {
             var terminal = Semente.Terminal();
