@@ -68,7 +68,7 @@ namespace FenteDex.PosCardAndroid.Framework
             Bitmap bitmap = view.DrawingCache;
             // setando valores do viewfilho para que a parte seja desenhada no local correto
             view.Layout(left, top,
-        view.MeasuredWidth, view.MeasuredHeight);
+        left + view.MeasuredWidth, top + view.MeasuredHeight);
 
             return bitmap;
         }
@@ -107,7 +107,8 @@ namespace FenteDex.PosCardAndroid.Framework
 
         /// <summary>
         /// Scale factors are new size over old, e.g. 384x200 to 192x100 gives 0.5 on both axes; the
-        /// source bitmap is recycled, so callers must not use it afterwards.
+        /// source bitmap is recycled unless it is the one returned (Android gives back an immutable
+        /// source unchanged at its own size), so callers must not use it afterwards.
         /// </summary>
         public static Bitmap ResizeBitmap(Bitmap bitmap, int newWidth, int newHeight)
         {
@@ -115,7 +116,10 @@ namespace FenteDex.PosCardAndroid.Framework
             matrix.PostScale(((float)newWidth) / bitmap.Width, ((float)newHeight) / bitmap.Height);
             Bitmap resizedBitmap = Bitmap.CreateBitmap(bitmap, 0, 0, bitmap.Width, bitmap.Height, matrix, false);
 
-            bitmap.Recycle();
+            if (resizedBitmap != bitmap)
+            {
+                bitmap.Recycle();
+            }
             return resizedBitmap;
         }
 

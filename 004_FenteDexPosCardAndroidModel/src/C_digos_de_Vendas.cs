@@ -41,6 +41,7 @@ namespace FenteDex.PosCardAndroid.Model
 
         public Códigos_de_Vendas()
         {
+            S009_MediaDeConsumoPorPlaca = new HashSet<S009_MediaDeConsumoPorPlaca>();
             L030_MC_LivroCaixa = new HashSet<L030_MC_LivroCaixa>();
             T001_MeiosDePagtoUtilizadosNaECF = new HashSet<T001_MeiosDePagtoUtilizadosNaECF>();
             T011_ImagemDosMeiosDePagtoUtilizados = new HashSet<T011_ImagemDosMeiosDePagtoUtilizados>();

@@ -794,6 +794,16 @@ namespace FenteDex.PosCardAndroid.Model
 				entity.HasKey(e => new { e.IDModelo, e.T010_ID });
 			});
 
+			modelBuilder.Entity<C001_Clientes_DiasDeFaturamento>(entity =>
+			{
+				entity.HasKey(e => new { e.C001_Dia, e.IDCliente });
+			});
+
+			modelBuilder.Entity<NotasFiscais_Itens>(entity =>
+			{
+				entity.HasKey(e => new { e.Codigo_NF, e.Codigo_Venda });
+			});
+
 			modelBuilder.Entity<T008_Nfe_Solicitacoes>(entity =>
 			{
 				entity.Property(e => e.T008_Destinatarios)

@@ -110,7 +110,7 @@ namespace FenteDex.PosCardAndroid.Model
 
         public int f_L034_InsertSP(int iDPDV, int iDAbastecimento, ref bool isSucesso)
         {
-            var cmd = Database.GetDbConnection().CreateCommand();
+            using var cmd = Database.GetDbConnection().CreateCommand();
             cmd.CommandText = "dbo._L034_Insert";
             cmd.CommandType = CommandType.StoredProcedure;
 
@@ -121,13 +121,13 @@ namespace FenteDex.PosCardAndroid.Model
             var outputIdParam = new SqlParameter("@ReturnValue", SqlDbType.Int, 4) { Direction = ParameterDirection.ReturnValue };
             cmd.Parameters.Add(outputIdParam);
 
-            if (cmd.Connection.State != ConnectionState.Open)
-                cmd.Connection.Open();
+            Database.OpenConnection();
 
             cmd.ExecuteNonQuery();
 
             int result = (int)cmd.Parameters["@ReturnValue"].Value;
             isSucesso = (bool)cmd.Parameters["@isSucesso"].Value;
+            Database.CloseConnection();
 
             return result;
         }
@@ -142,7 +142,8 @@ namespace FenteDex.PosCardAndroid.Model
                 {
                     command.CommandText = sql;
                     command.CommandType = CommandType.Text;
-                    command.Transaction = Database.CurrentTransaction.GetDbTransaction();
+                    command.Transaction = Database.CurrentTransaction?.GetDbTransaction();
+                    Database.OpenConnection();
 
                     var properties = typeof(T).GetProperties();
                     var list = new List<T>();
@@ -186,6 +187,10 @@ namespace FenteDex.PosCardAndroid.Model
             {
                 Log.Error("SqlQuery", ex.Message);
                 return null;
+            }
+            finally
+            {
+                Database.CloseConnection();
             }
         }
 

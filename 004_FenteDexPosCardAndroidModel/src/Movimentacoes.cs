@@ -12,6 +12,7 @@ namespace FenteDex.PosCardAndroid.Model
         {
             this.L030_MC_LivroCaixa = new HashSet<L030_MC_LivroCaixa>();
             this.Movimentacoes_CancelamentosNaECF = new HashSet<Movimentacoes_CancelamentosNaECF>();
+            this.S009_MediaDeConsumoPorPlaca = new HashSet<S009_MediaDeConsumoPorPlaca>();
             this.T011_ImagemDosMeiosDePagtoUtilizados = new HashSet<T011_ImagemDosMeiosDePagtoUtilizados>();
             this.T012_ImagemDosMeiosDeTrocoUtilizados = new HashSet<T012_ImagemDosMeiosDeTrocoUtilizados>();
         }

@@ -68,7 +68,7 @@ namespace FenteDex.PosCardAndroid.Model
 
                     if (Produto.IsCombustivel)
                     {
-                        var multiCaixa_Bicos = gruposECaixa.MultiCaixa_Bicos.Split(';');
+                        var multiCaixa_Bicos = gruposECaixa.MultiCaixa_Bicos?.Split(';');
 
                         if (gruposECaixa.MultiCaixa_Bicos == "*")
                         {
@@ -97,7 +97,7 @@ namespace FenteDex.PosCardAndroid.Model
                     }
                     else
                     {
-                        var multiCaixa_Turnos = Produto.Grupos?.MultiCaixa_Turnos.Split(';');
+                        var multiCaixa_Turnos = Produto.Grupos?.MultiCaixa_Turnos?.Split(';');
 
                         if (String.IsNullOrEmpty(Produto.Grupos?.MultiCaixa_Turnos))
                         {
@@ -697,6 +697,8 @@ namespace FenteDex.PosCardAndroid.Model
         /// <returns>O código de NF</returns>
         private T010_NumerosDeNFEmitidas GetIDNF(Terminal_InputValuesBD entradas, Modelo___Notas_Fiscais modeloDFe)
         {
+            // trava o modelo até o fim da transação, para que dois terminais não tirem o mesmo número
+            DBContext.Modelo___Notas_Fiscais.Where(a => a.Código == modeloDFe.Código).ExecuteUpdate(s => s.SetProperty(a => a.Modelo, a => a.Modelo));
             int t010_Id = (DBContext.T010_NumerosDeNFEmitidas.Where(a => a.IDModelo == modeloDFe.Código).Select(a => (int?)a.T010_ID).Max() ?? 0) + 1;
             T010_NumerosDeNFEmitidas t010 = new T010_NumerosDeNFEmitidas()
             {
@@ -931,8 +933,8 @@ namespace FenteDex.PosCardAndroid.Model
                     {
                         if (produto.Alíquota.Value == Convert.ToDouble(No.GetValue(impressora, null)))
                         {
-                            sST = (produto.Serviço.Value ? "S" : "T") + No.Name.Substring(0, 2);
-                            sTotalizadorParcial = No.Name.Replace("TP_", string.Empty) + (produto.Serviço.Value ? "S" : "T") + string.Format((Convert.ToDouble(No.GetValue(impressora, null)) * 100).ToString(), "0000");
+                            sST = (produto.Serviço.Value ? "S" : "T") + No.Name.Substring(0, 1);
+                            sTotalizadorParcial = No.Name.Replace("TP_", string.Empty) + (produto.Serviço.Value ? "S" : "T") + string.Format("{0:0000}", Convert.ToDouble(No.GetValue(impressora, null)) * 100);
                             sTxIcms = Convert.ToDouble(No.GetValue(impressora, null));
                         }
                     }
@@ -1003,7 +1005,7 @@ namespace FenteDex.PosCardAndroid.Model
                         lobjVenda.Valor_Acrescimo = 0;
                     }
 
-                    string Situacao_Tributária = string.Empty;
+                    string Situacao_Tributária = produto.Situação_Tributária;
                     double Aliquota = 0;
                     string TotalizadorParcial = string.Empty;
 
@@ -1338,7 +1340,7 @@ namespace FenteDex.PosCardAndroid.Model
 
                 DBContext.Movimentações.Where(w => w.Código == entradas.BD_CaixaAberto.Código).ToList().ForEach(fe =>
                 {
-                    fe.Valor_Produtos = fe.Valor_Produtos + (decimal)vendasProdutos.Sum(s => s.Valor_Venda + s.Valor_Acrescimo + s.Valor_Desconto).Value;
+                    fe.Valor_Produtos = fe.Valor_Produtos + (decimal)vendasProdutos.Sum(s => s.Valor_Venda + s.Valor_Acrescimo - s.Valor_Desconto).Value;
                     fe.Valor_Descontos = fe.Valor_Descontos + (valorAD_ClienteEsp_Prod < 0 ? Math.Abs(valorAD_ClienteEsp_Prod) : 0);
                     fe.Valor_Descontos = fe.Valor_Descontos + (valorAD_PersonalizacaoPDV_Prod < 0 ? Math.Abs(valorAD_PersonalizacaoPDV_Prod) : 0);
                     fe.Valor_Acrescimos = fe.Valor_Acrescimos + (valorAD_ClienteEsp_Prod > 0 ? Math.Abs(valorAD_ClienteEsp_Prod) : 0);
@@ -1374,7 +1376,7 @@ namespace FenteDex.PosCardAndroid.Model
 
                 DBContext.Movimentações.Where(w => w.Código == entradas.BD_CaixaAberto.Código).ToList().ForEach(fe =>
                 {
-                    fe.Valor_Combustíveis = fe.Valor_Combustíveis + (decimal)vendasCombustiveis.Sum(s => s.Valor_Venda + s.Valor_Acrescimo + s.Valor_Desconto).Value;
+                    fe.Valor_Combustíveis = fe.Valor_Combustíveis + (decimal)vendasCombustiveis.Sum(s => s.Valor_Venda + s.Valor_Acrescimo - s.Valor_Desconto).Value;
                     fe.Valor_Descontos = fe.Valor_Descontos + (valorAD_ClienteEsp_Abs < 0 ? Math.Abs(valorAD_ClienteEsp_Abs) : 0);
                     fe.Valor_Descontos = fe.Valor_Descontos + (valorAD_PersonalizacaoPDV_Abs < 0 ? Math.Abs(valorAD_PersonalizacaoPDV_Abs) : 0);
                     fe.Valor_Acrescimos = fe.Valor_Acrescimos + (valorAD_ClienteEsp_Abs > 0 ? Math.Abs(valorAD_ClienteEsp_Abs) : 0);
@@ -1525,7 +1527,7 @@ namespace FenteDex.PosCardAndroid.Model
 
             if (Produto.IsCombustivel)
             {
-                var multiCaixa_Bicos = gruposECaixa.MultiCaixa_Bicos.Split(';');
+                var multiCaixa_Bicos = gruposECaixa.MultiCaixa_Bicos?.Split(';');
 
                 if (gruposECaixa.MultiCaixa_Bicos == "*")
                 {
@@ -1548,7 +1550,7 @@ namespace FenteDex.PosCardAndroid.Model
             }
             else
             {
-                var multiCaixa_Turnos = Produto.Grupos?.MultiCaixa_Turnos.Split(';');
+                var multiCaixa_Turnos = Produto.Grupos?.MultiCaixa_Turnos?.Split(';');
 
                 if (String.IsNullOrEmpty(Produto.Grupos?.MultiCaixa_Turnos))
                 {

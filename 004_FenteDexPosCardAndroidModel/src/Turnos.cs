@@ -14,9 +14,8 @@ namespace FenteDex.PosCardAndroid.Model
         public string Código { get; set; }
 
         /// <summary>
-        /// Bicos do turno separados por ';' (vazio = todos, "*" = nenhum)
+        /// Bicos do turno separados por ';' (vazio ou nulo = todos, "*" = nenhum)
         /// </summary>
-        [Required(AllowEmptyStrings = true)]
         [Column(TypeName = "ntext")]
         public string MultiCaixa_Bicos { get; set; }
     }

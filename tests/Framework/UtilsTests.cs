@@ -79,6 +79,11 @@ namespace FenteDex.PosCardAndroid.Tests.Framework
             Assert.True(source.IsRecycled);
             Assert.Equal((2, 1), (resized.Width, resized.Height));
             Assert.Equal((Red, Blue), (resized.GetPixel(0, 0), resized.GetPixel(1, 0)));
+
+            // the resized bitmap is immutable: at its own size Android gives it back, and it stays usable
+            Bitmap same = Utils.ResizeBitmap(resized, 2, 1);
+            Assert.False(same.IsRecycled);
+            Assert.Equal(Blue, same.GetPixel(1, 0));
         }
 
         [Fact]

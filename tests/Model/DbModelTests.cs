@@ -18,14 +18,14 @@ namespace FenteDex.PosCardAndroid.Tests.Model
         }
 
         [Fact]
-        public void SqlQuery_LeAsLinhasNaTransacao()
+        public void SqlQuery_LeAsLinhasComOuSemTransacao()
         {
             const string sql = "SELECT \"Código\", \"Nome\", \"Data_Cadastro\" FROM \"Funcionários\" WHERE \"Código\" = 'SQL001'";
             using (var db = new DbModel())
             {
                 db.Funcionários.Add(new Funcionários { Código = "SQL001", Nome = "FRENTISTA EXEMPLO" });
                 db.SaveChanges();
-                Assert.Null(db.SqlQuery<Linha>(sql));
+                Assert.Equal("FRENTISTA EXEMPLO", Assert.Single(db.SqlQuery<Linha>(sql)).Nome);
 
                 using (db.Database.BeginTransaction())
                 {
@@ -69,6 +69,31 @@ namespace FenteDex.PosCardAndroid.Tests.Model
             using (var db = new DbModel())
             {
                 Assert.False(db.Grupos.Any(g => g.Descrição == descricao));
+            }
+        }
+
+        [Fact]
+        public void SaveChanges_GravaLinhasQueSoDiferemNaChaveInteira()
+        {
+            using (var db = new DbModel())
+            {
+                Semente.Cadastros(db);
+                var cliente = Semente.Valido(new Clientes { Código = Semente.Codigo<Clientes>(db, 6, c => k => k.Código == c) });
+                cliente.C001_Clientes_DiasDeFaturamento.Add(new C001_Clientes_DiasDeFaturamento { C001_Dia = 10 });
+                cliente.C001_Clientes_DiasDeFaturamento.Add(new C001_Clientes_DiasDeFaturamento { C001_Dia = 25 });
+                var vendas = new[] { new Códigos_de_Vendas { Caixa = "01" }, new Códigos_de_Vendas { Caixa = "01" } };
+                var nf = new NotasFiscais_Movimentos { Numero_Nota_Fiscal = 1, Codigo_Modelo = Semente.CodigoNFCe };
+                var caixa = new Movimentações { Caixa = "01" };
+                caixa.S009_MediaDeConsumoPorPlaca.Add(Semente.Valido(new S009_MediaDeConsumoPorPlaca { Códigos_de_Vendas = vendas[0], S009_Placa = "ABC1D23" }));
+                db.AddRange(cliente, nf, caixa);
+                db.Códigos_de_Vendas.AddRange(vendas);
+                db.SaveChanges();
+                db.NotasFiscais_Itens.AddRange(vendas.Select(v => new NotasFiscais_Itens { Codigo_NF = nf.Codigo, Codigo_Venda = v.Código }));
+                db.SaveChanges();
+
+                Assert.Equal(2, db.C001_Clientes_DiasDeFaturamento.Count(d => d.IDCliente == cliente.Código));
+                Assert.Equal(2, db.NotasFiscais_Itens.Count(i => i.Codigo_NF == nf.Codigo));
+                Assert.Equal(1, db.S009_MediaDeConsumoPorPlaca.Count(s => s.IDCaixa == caixa.Código));
             }
         }
 

@@ -32,6 +32,17 @@ namespace FenteDex.PosCardAndroid.Tests.Model
             Assert.True(op.Get_Caixa(terminal, gasolina, ref mensagem, "B2"));
             Assert.False(op.Get_Caixa(terminal, gasolina, ref mensagem, "B9"));
             Assert.StartsWith("Item nao pertence ao turno 01!", mensagem);
+
+            // a shift with no pump list serves every pump, a group with no shift list every shift
+            using (var db = new DbModel())
+            {
+                Semente.Turno(db, "01", null);
+            }
+            terminal.BD_CaixaAberto = null;
+            Assert.True(new OperacoesBD().Get_Caixa(terminal, gasolina, ref mensagem, "B9"), mensagem);
+            terminal.BD_CaixaAberto = null;
+            Assert.True(new OperacoesBD().Get_Caixa(terminal, new Produtos { Grupos = new Grupos() }, ref mensagem), mensagem);
+            Assert.Equal(caixa.Código, terminal.BD_CaixaAberto.Código);
         }
 
         [Fact]
@@ -121,6 +132,56 @@ namespace FenteDex.PosCardAndroid.Tests.Model
                 Assert.Equal((60m, 50m, 10m, 100m), (turno.Valor_Cartões.Value, turno.Valor_Dinheiro.Value, turno.Valor_Produtos.Value, turno.Valor_Combustíveis.Value));
                 Assert.Equal(110m, db.Funcionários.Single(f => f.Código == terminal.BD_Funcionario.Código).Valor_Última_Venda);
             }
+        }
+
+        [Fact]
+        public void SetVendaCompleta_GravaATributacaoDoProdutoEDescontaDoTurno()
+        {
+            var terminal = Semente.Terminal();
+            terminal.BD_EcfTerminal.TP_01 = 17;
+            var oleo = Semente.Produto("OLEO 1L");
+            var gasolina = Semente.Produto("GASOLINA", combustivel: true);
+            using (var db = new DbModel())
+            {
+                db.Produtos.Where(p => p.Código == oleo.Código).ExecuteUpdate(s => s.SetProperty(p => p.Situação_Tributária, "TT").SetProperty(p => p.Alíquota, 17d));
+            }
+            Semente.Item(terminal, oleo, 2, 5).Valor_Desconto = 1;
+            Semente.Item(terminal, gasolina, 20, 5, Semente.Abastecimento(terminal, gasolina, 20, 5m)).Valor_Desconto = 2;
+            Semente.Dinheiro(terminal, 107m);
+            string erro = string.Empty;
+
+            Assert.True(new OperacoesBD().SetVendaCompleta(terminal, ref erro, new SettingsFile()), erro);
+
+            using (var db = new DbModel())
+            {
+                var itens = db.Movimentações_em_Vendas.Where(m => m.Código_Venda == terminal.BD_IDVenda.Código).OrderBy(m => m.Tipo).ToList();
+                Assert.Equal(new[] { ("FF", 0d), ("TT", 17d) }, itens.Select(i => (i.Situação_Tributária, i.Alíquota.Value)));
+                var turno = db.Movimentações.Single(m => m.Código == terminal.BD_CaixaAberto.Código);
+                Assert.Equal((9m, 98m, 3m), (turno.Valor_Produtos.Value, turno.Valor_Combustíveis.Value, turno.Valor_Descontos.Value));
+            }
+        }
+
+        [Fact]
+        public async Task SetVendaCompleta_TerminaisAoMesmoTempoTiramNumerosDiferentes()
+        {
+            var terminais = Enumerable.Range(0, 8).Select(_ => Semente.Terminal()).ToArray();
+            var agua = Semente.Produto("AGUA");
+
+            var lotes = terminais.Chunk(4).Select(lote => Task.Run(() =>
+            {
+                var op = new OperacoesBD();
+                return lote.Select(terminal =>
+                {
+                    Semente.Item(terminal, agua, 1, 3);
+                    Semente.Dinheiro(terminal, 3m);
+                    string erro = string.Empty;
+                    return (gravou: op.SetVendaCompleta(terminal, ref erro, new SettingsFile()), erro, numero: terminal.BD_IDNF.T010_ID);
+                }).ToList();
+            })).ToArray();
+            var resultados = (await Task.WhenAll(lotes)).SelectMany(r => r).ToList();
+
+            Assert.All(resultados, r => Assert.True(r.gravou, r.erro));
+            Assert.Equal(8, resultados.Select(r => r.numero).Distinct().Count());
         }
 
         [Fact]

@@ -1,4 +1,4 @@
-// Stand-in for android.graphics.Bitmap, Matrix and Canvas: a bitmap is an ARGB pixel array.
+// Stand-in for android.graphics.Bitmap, Matrix and Canvas: a bitmap is an ARGB pixel array; a new blank one is mutable, one made from another is not.
 using System;
 
 namespace Android.Graphics
@@ -11,6 +11,7 @@ namespace Android.Graphics
 		}
 
 		readonly int[] pixels;
+		bool mutable;
 
 		Bitmap (int width, int height)
 		{
@@ -26,12 +27,14 @@ namespace Android.Graphics
 		public bool IsRecycled { get; private set; }
 
 		/// <summary>A new bitmap, every pixel transparent.</summary>
-		public static Bitmap CreateBitmap (int width, int height, Config config) => new Bitmap (width, height);
+		public static Bitmap CreateBitmap (int width, int height, Config config) => new Bitmap (width, height) { mutable = true };
 
-		/// <summary>The region (x, y, width, height) of source, scaled by the matrix and rounded as Java's Math.round; with no filter each pixel takes the source pixel under its centre.</summary>
+		/// <summary>The region (x, y, width, height) of source, scaled by the matrix and rounded as Java's Math.round; with no filter each pixel takes the source pixel under its centre. An immutable source, whole and not scaled, is given back itself.</summary>
 		public static Bitmap CreateBitmap (Bitmap source, int x, int y, int width, int height, Matrix m, bool filter)
 		{
 			source.CheckAlive ();
+			if (!source.mutable && x == 0 && y == 0 && width == source.Width && height == source.Height && m.ScaleX == 1 && m.ScaleY == 1)
+				return source;
 			var result = new Bitmap ((int) Math.Floor (width * m.ScaleX + 0.5), (int) Math.Floor (height * m.ScaleY + 0.5));
 			for (int j = 0; j < result.Height; j++)
 				for (int i = 0; i < result.Width; i++)
