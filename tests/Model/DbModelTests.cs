@@ -84,7 +84,7 @@ namespace FenteDex.PosCardAndroid.Tests.Model
                 var vendas = new[] { new Códigos_de_Vendas { Caixa = "01" }, new Códigos_de_Vendas { Caixa = "01" } };
                 var nf = new NotasFiscais_Movimentos { Numero_Nota_Fiscal = 1, Codigo_Modelo = Semente.CodigoNFCe };
                 var caixa = new Movimentações { Caixa = "01" };
-                caixa.S009_MediaDeConsumoPorPlaca.Add(Semente.Valido(new S009_MediaDeConsumoPorPlaca { Códigos_de_Vendas = vendas[0], S009_Placa = "ABC1D23" }));
+                caixa.S009_MediaDeConsumoPorPlaca.Add(new S009_MediaDeConsumoPorPlaca { Códigos_de_Vendas = vendas[0], S009_Placa = "ABC1D23" });
                 db.AddRange(cliente, nf, caixa);
                 db.Códigos_de_Vendas.AddRange(vendas);
                 db.SaveChanges();
