@@ -1,5 +1,5 @@
-// The printer service's AIDL stubs, which 001's type registrations map the cielo/printer/service
-// $Stub classes to; they live in 001's own assembly, where its __TypeRegistrations looks them up.
+// The printer service's AIDL stubs, which this assembly's type registrations map the
+// cielo/printer/service $Stub classes to; they live here, where its __TypeRegistrations looks them up.
 using System;
 using Android.Runtime;
 
