@@ -2,9 +2,9 @@
  * Static helpers for an Android point-of-sale screen: error-report text from exceptions, bitmaps
  * from views and drawables, scaling, stream copying, dialog builders, logged toasts and menu-icon
  * tinting. The printing path starts at DecodeBitmap, which turns each pixel row into a string of
- * 0/1 characters. BinaryListToHexStringList and MyBinaryStrToHexString then turn each 8-character
+ * 0/1 characters. BinaryListToHexStringList and BinaryStrToHexString then turn each 8-character
  * group into two hex digits using the shared hexStr and binaryArray tables. HexList2Byte,
- * HexStringToBytes and SysCopy join the header and all rows into one byte array. No method keeps
+ * HexStringToBytes and ConcatArrays join the header and all rows into one byte array. No method keeps
  * state apart from those read-only tables.
  */
 using System;
@@ -132,9 +132,9 @@ namespace FenteDex.PosCardAndroid.Framework
             int bmpWidth = bmp.Width;
             int bmpHeight = bmp.Height;
 
-            List<string> list = new List<string>();
+            List<string> rows = new List<string>();
 
-            string str = "";
+            string padding = "";
             StringBuffer buffer;
             // Pads each row to a multiple of 8 bits, e.g. width 10 leaves 2 bits over, so six
             // zeros are added and the row becomes two full bytes.
@@ -142,7 +142,7 @@ namespace FenteDex.PosCardAndroid.Framework
             {
                 for (int n = 0; n < 8 - bmpWidth % 8; n++)
                 {
-                    str = str + "0";
+                    padding = padding + "0";
                 }
             }
 
@@ -170,15 +170,15 @@ namespace FenteDex.PosCardAndroid.Framework
 
                 if (bmpWidth % 8 > 0)
                 {
-                    buffer.Append(str);
+                    buffer.Append(padding);
                 }
-                list.Add(buffer.ToString());
+                rows.Add(buffer.ToString());
             }
 
-            List<string> list2 = BinaryListToHexStringList(list);
-            string stringByte = "1D763000";
+            List<string> hexRows = BinaryListToHexStringList(rows);
+            string stringHeader = "1D763000";
             // Rounds up to whole bytes: width 10 gives 2, hex "2", padded to "02".
-            string stringWidth = Java.Lang.Integer.ToHexString((bmpWidth % 8) == 0 ? (bmpWidth / 8) : (bmpWidth / 8 + 1)).ToString();
+            string stringWidth = Java.Lang.Integer.ToHexString((bmpWidth % 8) == 0 ? (bmpWidth / 8) : (bmpWidth / 8 + 1));
             // Width over 255 bytes or height over 255 rows needs more than two hex digits, so the
             // method returns null instead of bytes.
             if (stringWidth.Length > 2)
@@ -190,22 +190,22 @@ namespace FenteDex.PosCardAndroid.Framework
                 stringWidth = "0" + stringWidth;
             }
             stringWidth = stringWidth + "00";
-            string stringheight = Java.Lang.Integer.ToHexString(bmpHeight).ToString();
-            if (stringheight.Length > 2)
+            string stringHeight = Java.Lang.Integer.ToHexString(bmpHeight);
+            if (stringHeight.Length > 2)
             {
                 return null;
             }
-            else if (stringheight.Length == 1)
+            else if (stringHeight.Length == 1)
             {
-                stringheight = "0" + stringheight;
+                stringHeight = "0" + stringHeight;
             }
-            stringheight = stringheight + "00";
+            stringHeight = stringHeight + "00";
 
-            List<string> list3 = new List<string>();
-            list3.Add(stringByte + stringWidth + stringheight);
-            list3.AddRange(list2);
+            List<string> hexLines = new List<string>();
+            hexLines.Add(stringHeader + stringWidth + stringHeight);
+            hexLines.AddRange(hexRows);
 
-            return HexList2Byte(list3);
+            return HexList2Byte(hexLines);
         }
         /// <summary>
         /// Assumes every row length is a multiple of 8, which DecodeBitmap's padding guarantees;
@@ -213,56 +213,55 @@ namespace FenteDex.PosCardAndroid.Framework
         /// </summary>
         private static List<string> BinaryListToHexStringList(List<string> list)
         {
-            List<string> list2 = new List<string>();
+            List<string> hexList = new List<string>();
             foreach (var item in list)
             {
                 StringBuffer buffer = new StringBuffer();
                 for (int i = 0; i < item.Length; i += 8)
                 {
-                    string str = MyBinaryStrToHexString(item.Substring(i, 8));
-                    buffer.Append(str);
+                    buffer.Append(BinaryStrToHexString(item.Substring(i, 8)));
                 }
-                list2.Add(buffer.ToString());
+                hexList.Add(buffer.ToString());
             }
-            return list2;
+            return hexList;
         }
         /// <summary>
         /// Looks up each 4-bit half in binaryArray and takes the hex digit at the same index, e.g.
         /// "10100011" gives "A" and "3", so "A3".
         /// </summary>
-        private static string MyBinaryStrToHexString(string binaryStr)
+        private static string BinaryStrToHexString(string binaryStr)
         {
-            string str = "";
+            string hex = "";
 
-            string str2 = binaryStr.Substring(0, 4);
-            string str3 = binaryStr.Substring(4, 4);
+            string highNibble = binaryStr.Substring(0, 4);
+            string lowNibble = binaryStr.Substring(4, 4);
             for (int i = 0; i < binaryArray.Length; i++)
             {
-                if (str2.Equals(binaryArray[i]))
+                if (highNibble.Equals(binaryArray[i]))
                 {
-                    str += hexStr.Substring(i, 1);
+                    hex += hexStr.Substring(i, 1);
                 }
             }
             for (int j = 0; j < binaryArray.Length; j++)
             {
-                if (str3.Equals(binaryArray[j]))
+                if (lowNibble.Equals(binaryArray[j]))
                 {
-                    str += hexStr.Substring(j, 1);
+                    hex += hexStr.Substring(j, 1);
                 }
             }
-            return str;
+            return hex;
         }
         /// <summary>
         /// Converts each hex line to bytes and concatenates them in list order, header first.
         /// </summary>
         private static byte[] HexList2Byte(List<string> list)
         {
-            List<byte[]> list2 = new List<byte[]>();
-            foreach (string str in list)
+            List<byte[]> byteArrays = new List<byte[]>();
+            foreach (string hexLine in list)
             {
-                list2.Add(HexStringToBytes(str));
+                byteArrays.Add(HexStringToBytes(hexLine));
             }
-            return SysCopy(list2);
+            return ConcatArrays(byteArrays);
         }
         /// <summary>
         /// Reads pairs of digits as high and low nibble, e.g. "A3" gives (10 &lt;&lt; 4) | 3 = 163;
@@ -270,18 +269,17 @@ namespace FenteDex.PosCardAndroid.Framework
         /// </summary>
         private static byte[] HexStringToBytes(string hexString)
         {
-            if (((hexString == null) || (hexString.Equals(""))))
+            if (hexString == null || hexString.Equals(""))
             {
                 return null;
             }
             hexString = hexString.ToUpper();
-            int num = hexString.Length / 2;
-            char[] chArray = hexString.ToCharArray();
-            byte[] buffer = new byte[num];
-            for (int i = 0; i < num; i++)
+            int length = hexString.Length / 2;
+            char[] chars = hexString.ToCharArray();
+            byte[] buffer = new byte[length];
+            for (int i = 0; i < length; i++)
             {
-                int num3 = i * 2;
-                buffer[i] = (byte)((CharToByte(chArray[num3]) << 4) | CharToByte(chArray[num3 + 1]));
+                buffer[i] = (byte)((CharToByte(chars[i * 2]) << 4) | CharToByte(chars[i * 2 + 1]));
             }
             return buffer;
         }
@@ -289,21 +287,21 @@ namespace FenteDex.PosCardAndroid.Framework
         /// Sums lengths first so one array of the exact total size is allocated, then copies each
         /// source in order at a running offset.
         /// </summary>
-        private static byte[] SysCopy(List<byte[]> srcArrays)
+        private static byte[] ConcatArrays(List<byte[]> srcArrays)
         {
-            int index = 0;
+            int totalLength = 0;
             foreach (byte[] buffer in srcArrays)
             {
-                index += buffer.Length;
+                totalLength += buffer.Length;
             }
-            byte[] buffer2 = new byte[index];
-            int num3 = 0;
-            foreach (byte[] buffer3 in srcArrays)
+            byte[] result = new byte[totalLength];
+            int offset = 0;
+            foreach (byte[] src in srcArrays)
             {
-                Array.Copy(buffer3, 0, buffer2, num3, buffer3.Length);
-                num3 += buffer3.Length;
+                Array.Copy(src, 0, result, offset, src.Length);
+                offset += src.Length;
             }
-            return buffer2;
+            return result;
 
         }
         /// <summary>
@@ -311,7 +309,7 @@ namespace FenteDex.PosCardAndroid.Framework
         /// </summary>
         private static byte CharToByte(char c)
         {
-            return (byte)"0123456789ABCDEF".IndexOf(c);
+            return (byte)hexStr.IndexOf(c);
         }
 
         /// <summary>
