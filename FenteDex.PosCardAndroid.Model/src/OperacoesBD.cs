@@ -658,7 +658,7 @@ namespace FenteDex.PosCardAndroid.Model
                 {
                     T008_IDNF = entradas.BD_NFMovimento.Codigo,
                     T008_NumeroTentativas = 0,
-                    T008_Tipo = settings.Config_IdAdquirinte == 0 ? 0 : 11,
+                    T008_Tipo = settings.Config_IdAdquirinte == (int)Adquirentes._001_Nenhuma ? 0 : 11,
                     T008_DataHora = DateTime.Now,
                     T008_IsPrintDANFE = entradas.IsImprimirDANFE,
                     T008_IsContingenciaOffLine = false,
@@ -721,7 +721,7 @@ namespace FenteDex.PosCardAndroid.Model
 
             foreach (var card in entradas.BD_Mov_Cartao.Where(a => a.Cartão == 0 || a.Cartão == null))
             {
-                string nameCard = settings.Config_IdAdquirinte == 0 ? card.Motorista : $"{CONST_CartaoPadrao} {card.Motorista}";
+                string nameCard = settings.Config_IdAdquirinte == (int)Adquirentes._001_Nenhuma ? card.Motorista : $"{CONST_CartaoPadrao} {card.Motorista}";
 
                 var cardExists = DBContext.Cartões_de_Crédito.AsNoTracking().FirstOrDefault(a => a.Descrição == nameCard);
 
@@ -1068,7 +1068,7 @@ namespace FenteDex.PosCardAndroid.Model
                     IDECF = entradas.BD_EcfTerminal.Código,
                     Códigos_de_Vendas = entradas.BD_IDVenda,
                     T001_DataMovimento = entradas.DataMovimento.Date,
-                    T001_ComplementoFormaPagto = settings.Config_IdAdquirinte == 0 ? cartao.Motorista : $"{CONST_CartaoPadrao} {cartao.Motorista}",
+                    T001_ComplementoFormaPagto = settings.Config_IdAdquirinte == (int)Adquirentes._001_Nenhuma ? cartao.Motorista : $"{CONST_CartaoPadrao} {cartao.Motorista}",
                     T001_Valor = (decimal)cartao.Valor,
                     T001_FormaPagto = "Cartao TEF",
                     T001_Denominacao = "NF",

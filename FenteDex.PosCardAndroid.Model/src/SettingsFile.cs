@@ -1,5 +1,6 @@
 using Plugin.Settings;
 using Plugin.Settings.Abstractions;
+using static FenteDex.PosCardAndroid.Framework.Enumerators;
 
 namespace FenteDex.PosCardAndroid.Model
 {
@@ -54,7 +55,7 @@ namespace FenteDex.PosCardAndroid.Model
         /// </summary>
         public int Config_IdAdquirinte
         {
-            get { return AppSettings.GetValueOrDefault(nameof(Config_IdAdquirinte), 0); }
+            get { return AppSettings.GetValueOrDefault(nameof(Config_IdAdquirinte), (int)Adquirentes._001_Nenhuma); }
             set { AppSettings.AddOrUpdateValue(nameof(Config_IdAdquirinte), value); }
         }
     }

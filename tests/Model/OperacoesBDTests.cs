@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using FenteDex.PosCardAndroid.Model;
 using Microsoft.EntityFrameworkCore;
 using Xunit;
+using static FenteDex.PosCardAndroid.Framework.Enumerators;
 using static FenteDex.PosCardAndroid.Model.OperacoesBD;
 
 namespace FenteDex.PosCardAndroid.Tests.Model
@@ -82,14 +83,14 @@ namespace FenteDex.PosCardAndroid.Tests.Model
             Semente.Dinheiro(terminal, 50m);
             string erro = string.Empty;
 
-            settings.Config_IdAdquirinte = 1;
+            settings.Config_IdAdquirinte = (int)Adquirentes._002_CieloLioV2;
             try
             {
                 Assert.True(new OperacoesBD().SetVendaCompleta(terminal, ref erro, settings), erro);
             }
             finally
             {
-                settings.Config_IdAdquirinte = 0;
+                settings.Config_IdAdquirinte = (int)Adquirentes._001_Nenhuma;
             }
 
             int venda = terminal.BD_IDVenda.Código, nf = terminal.BD_NFMovimento.Codigo;
