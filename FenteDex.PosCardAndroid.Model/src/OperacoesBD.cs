@@ -578,7 +578,7 @@ namespace FenteDex.PosCardAndroid.Model
                     IcmsRetidoST += ((decimal)venda.Valor_Venda.Value + (decimal)venda.Valor_Acrescimo.Value - (decimal)venda.Valor_Desconto.Value) * ((decimal)venda.TaxaDoICMSDePauta.Value / 100);
                 }
 
-                ValorDePautaTotal += (decimal)venda.ValorDePauta.Value;
+                ValorDePautaTotal += venda.ValorDePauta.Value;
                 TaxaDoICMSDePauta += venda.TaxaDoICMSDePauta.Value;
 
                 this.GetCfop(ref S010_ID, venda.IDProduto, entradas);
