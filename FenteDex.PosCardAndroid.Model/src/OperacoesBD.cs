@@ -554,7 +554,7 @@ namespace FenteDex.PosCardAndroid.Model
         /// <returns>Se a transação foi concluída ou não</returns>
         private bool SetDocumentoFiscal_Movimento(Terminal_InputValuesBD entradas, Modelo___Notas_Fiscais modeloDFe)
         {
-            decimal ValorDePautaICMSST = 0, IcmsRetidoST = 0, BaseCalculoSTRetido = 0, BaseDeCalculoDoICMS = 0, ValorDoICMS = 0, ValorTotalVenda = 0, ValorTotalNota = 0, ValorDespesasAcessorias = 0, ValorDesconto = 0, ValorDePautaTotal = 0;
+            decimal ValorDePautaICMSST = 0, IcmsRetidoST = 0, BaseDeCalculoDoICMS = 0, ValorDoICMS = 0, ValorTotalVenda = 0, ValorTotalNota = 0, ValorDespesasAcessorias = 0, ValorDesconto = 0, ValorDePautaTotal = 0;
             double TaxaDoICMSDePauta = 0;
             string S010_ID = string.Empty;
 
