@@ -218,11 +218,11 @@ namespace FenteDex.PosCardAndroid.Model
 
         public override int SaveChanges()
         {
-            var entidadesModificadas = from p in ChangeTracker.Entries()
+            var entidadesAdicionadas = from p in ChangeTracker.Entries()
                                        where p.State == EntityState.Added
                                        select p.Entity;
 
-            var validationContext = entidadesModificadas.ToList().Select(s => new ValidationContext(s));
+            var validationContext = entidadesAdicionadas.ToList().Select(s => new ValidationContext(s));
 
             foreach (var ctx in validationContext)
                 Validator.ValidateObject(ctx.ObjectInstance, ctx);
