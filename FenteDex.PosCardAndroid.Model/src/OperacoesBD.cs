@@ -929,13 +929,13 @@ namespace FenteDex.PosCardAndroid.Model
             {
                 case "TT":
                     var Impostos = impressora.GetType().GetProperties().Where(w => w.Name.Contains("TP_"));
-                    foreach (var No in Impostos)
+                    foreach (var totalizador in Impostos)
                     {
-                        if (produto.Alíquota.Value == Convert.ToDouble(No.GetValue(impressora, null)))
+                        if (produto.Alíquota.Value == Convert.ToDouble(totalizador.GetValue(impressora, null)))
                         {
-                            sST = (produto.Serviço.Value ? "S" : "T") + No.Name.Substring(0, 1);
-                            sTotalizadorParcial = No.Name.Replace("TP_", string.Empty) + (produto.Serviço.Value ? "S" : "T") + string.Format("{0:0000}", Convert.ToDouble(No.GetValue(impressora, null)) * 100);
-                            sTxIcms = Convert.ToDouble(No.GetValue(impressora, null));
+                            sST = (produto.Serviço.Value ? "S" : "T") + totalizador.Name.Substring(0, 1);
+                            sTotalizadorParcial = totalizador.Name.Replace("TP_", string.Empty) + (produto.Serviço.Value ? "S" : "T") + string.Format("{0:0000}", Convert.ToDouble(totalizador.GetValue(impressora, null)) * 100);
+                            sTxIcms = Convert.ToDouble(totalizador.GetValue(impressora, null));
                         }
                     }
                     break;
