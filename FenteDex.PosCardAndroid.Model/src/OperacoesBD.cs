@@ -554,7 +554,7 @@ namespace FenteDex.PosCardAndroid.Model
         /// <returns>Se a transação foi concluída ou não</returns>
         private bool SetDocumentoFiscal_Movimento(Terminal_InputValuesBD entradas, Modelo___Notas_Fiscais modeloDFe)
         {
-            decimal ValorDePautaICMSST = 0, IcmsRetidoST = 0, BaseCalculoSTRetido = 0, BaseDeCalculoDoICMS = 0, ValorDoICMS = 0, ValorTotalVenda = 0, ValorTotalNota = 0, ValorDespesasAcessorias = 0, ValorDesconto = 0, ValorDePautaTotal = 0;
+            decimal ValorDePautaICMSST = 0, IcmsRetidoST = 0, BaseDeCalculoDoICMS = 0, ValorDoICMS = 0, ValorTotalVenda = 0, ValorTotalNota = 0, ValorDespesasAcessorias = 0, ValorDesconto = 0, ValorDePautaTotal = 0;
             double TaxaDoICMSDePauta = 0;
             string S010_ID = string.Empty;
 
@@ -578,7 +578,7 @@ namespace FenteDex.PosCardAndroid.Model
                     IcmsRetidoST += ((decimal)venda.Valor_Venda.Value + (decimal)venda.Valor_Acrescimo.Value - (decimal)venda.Valor_Desconto.Value) * ((decimal)venda.TaxaDoICMSDePauta.Value / 100);
                 }
 
-                ValorDePautaTotal += (decimal)venda.ValorDePauta.Value;
+                ValorDePautaTotal += venda.ValorDePauta.Value;
                 TaxaDoICMSDePauta += venda.TaxaDoICMSDePauta.Value;
 
                 this.GetCfop(ref S010_ID, venda.IDProduto, entradas);
@@ -658,7 +658,7 @@ namespace FenteDex.PosCardAndroid.Model
                 {
                     T008_IDNF = entradas.BD_NFMovimento.Codigo,
                     T008_NumeroTentativas = 0,
-                    T008_Tipo = settings.Config_IdAdquirinte == 0 ? 0 : 11,
+                    T008_Tipo = settings.Config_IdAdquirinte == (int)Adquirentes._001_Nenhuma ? 0 : 11,
                     T008_DataHora = DateTime.Now,
                     T008_IsPrintDANFE = entradas.IsImprimirDANFE,
                     T008_IsContingenciaOffLine = false,
@@ -721,7 +721,7 @@ namespace FenteDex.PosCardAndroid.Model
 
             foreach (var card in entradas.BD_Mov_Cartao.Where(a => a.Cartão == 0 || a.Cartão == null))
             {
-                string nameCard = settings.Config_IdAdquirinte == 0 ? card.Motorista : $"{CONST_CartaoPadrao} {card.Motorista}";
+                string nameCard = settings.Config_IdAdquirinte == (int)Adquirentes._001_Nenhuma ? card.Motorista : $"{CONST_CartaoPadrao} {card.Motorista}";
 
                 var cardExists = DBContext.Cartões_de_Crédito.AsNoTracking().FirstOrDefault(a => a.Descrição == nameCard);
 
@@ -929,13 +929,13 @@ namespace FenteDex.PosCardAndroid.Model
             {
                 case "TT":
                     var Impostos = impressora.GetType().GetProperties().Where(w => w.Name.Contains("TP_"));
-                    foreach (var No in Impostos)
+                    foreach (var totalizador in Impostos)
                     {
-                        if (produto.Alíquota.Value == Convert.ToDouble(No.GetValue(impressora, null)))
+                        if (produto.Alíquota.Value == Convert.ToDouble(totalizador.GetValue(impressora, null)))
                         {
-                            sST = (produto.Serviço.Value ? "S" : "T") + No.Name.Substring(0, 1);
-                            sTotalizadorParcial = No.Name.Replace("TP_", string.Empty) + (produto.Serviço.Value ? "S" : "T") + string.Format("{0:0000}", Convert.ToDouble(No.GetValue(impressora, null)) * 100);
-                            sTxIcms = Convert.ToDouble(No.GetValue(impressora, null));
+                            sST = (produto.Serviço.Value ? "S" : "T") + totalizador.Name.Substring(0, 1);
+                            sTotalizadorParcial = totalizador.Name.Replace("TP_", string.Empty) + (produto.Serviço.Value ? "S" : "T") + string.Format("{0:0000}", Convert.ToDouble(totalizador.GetValue(impressora, null)) * 100);
+                            sTxIcms = Convert.ToDouble(totalizador.GetValue(impressora, null));
                         }
                     }
                     break;
@@ -1068,7 +1068,7 @@ namespace FenteDex.PosCardAndroid.Model
                     IDECF = entradas.BD_EcfTerminal.Código,
                     Códigos_de_Vendas = entradas.BD_IDVenda,
                     T001_DataMovimento = entradas.DataMovimento.Date,
-                    T001_ComplementoFormaPagto = settings.Config_IdAdquirinte == 0 ? cartao.Motorista : $"{CONST_CartaoPadrao} {cartao.Motorista}",
+                    T001_ComplementoFormaPagto = settings.Config_IdAdquirinte == (int)Adquirentes._001_Nenhuma ? cartao.Motorista : $"{CONST_CartaoPadrao} {cartao.Motorista}",
                     T001_Valor = (decimal)cartao.Valor,
                     T001_FormaPagto = "Cartao TEF",
                     T001_Denominacao = "NF",
