@@ -47,7 +47,7 @@ namespace Cielo.Orders.Domain {
 		public unsafe Item (string? sku, string? name, long unitPrice, int quantity, string? unitOfMeasure)
 			: base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+			if (Handle != global::System.IntPtr.Zero)
 				return;
 
 			global::System.IntPtr native_sku = global::Android.Runtime.JNIEnv.NewString (sku);
@@ -60,11 +60,11 @@ namespace Cielo.Orders.Domain {
 				__args [2] = new global::Android.Runtime.JValue (unitPrice);
 				__args [3] = new global::Android.Runtime.JValue (quantity);
 				__args [4] = new global::Android.Runtime.JValue (native_unitOfMeasure);
-				if (((object) this).GetType () != typeof (Item)) {
+				if (GetType () != typeof (Item)) {
 					SetHandle (
-						global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), "(Ljava/lang/String;Ljava/lang/String;JILjava/lang/String;)V", __args),
+						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;Ljava/lang/String;JILjava/lang/String;)V", __args),
 						global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-					global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "(Ljava/lang/String;Ljava/lang/String;JILjava/lang/String;)V", __args);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/String;Ljava/lang/String;JILjava/lang/String;)V", __args);
 					return;
 				}
 
@@ -73,7 +73,7 @@ namespace Cielo.Orders.Domain {
 				SetHandle (
 					global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_String_Ljava_lang_String_JILjava_lang_String_, __args),
 					global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor_Ljava_lang_String_Ljava_lang_String_JILjava_lang_String_, __args);
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_String_Ljava_lang_String_JILjava_lang_String_, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_sku);
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_name);
@@ -87,7 +87,7 @@ namespace Cielo.Orders.Domain {
 			get {
 				if (id_getAmount == global::System.IntPtr.Zero)
 					id_getAmount = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getAmount", "()J");
-				return global::Android.Runtime.JNIEnv.CallLongMethod (((global::Java.Lang.Object) this).Handle, id_getAmount);
+				return global::Android.Runtime.JNIEnv.CallLongMethod (Handle, id_getAmount);
 			}
 		}
 
@@ -97,7 +97,7 @@ namespace Cielo.Orders.Domain {
 			get {
 				if (id_getDescription == global::System.IntPtr.Zero)
 					id_getDescription = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getDescription", "()Ljava/lang/String;");
-				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getDescription), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getDescription), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='cielo.orders.domain']/class[@name='Item']/method[@name='setDescription' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[global::Android.Runtime.Register ("setDescription", "(Ljava/lang/String;)V", "GetSetDescription_Ljava_lang_String_Handler")]
@@ -106,7 +106,7 @@ namespace Cielo.Orders.Domain {
 					id_setDescription_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "setDescription", "(Ljava/lang/String;)V");
 				global::System.IntPtr native_value = global::Android.Runtime.JNIEnv.NewString (value);
 				try {
-					global::Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setDescription_Ljava_lang_String_, new global::Android.Runtime.JValue (native_value));
+					global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_setDescription_Ljava_lang_String_, new global::Android.Runtime.JValue (native_value));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -119,7 +119,7 @@ namespace Cielo.Orders.Domain {
 			get {
 				if (id_getDetails == global::System.IntPtr.Zero)
 					id_getDetails = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getDetails", "()Ljava/lang/String;");
-				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getDetails), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getDetails), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='cielo.orders.domain']/class[@name='Item']/method[@name='setDetails' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[global::Android.Runtime.Register ("setDetails", "(Ljava/lang/String;)V", "GetSetDetails_Ljava_lang_String_Handler")]
@@ -128,7 +128,7 @@ namespace Cielo.Orders.Domain {
 					id_setDetails_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "setDetails", "(Ljava/lang/String;)V");
 				global::System.IntPtr native_value = global::Android.Runtime.JNIEnv.NewString (value);
 				try {
-					global::Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setDetails_Ljava_lang_String_, new global::Android.Runtime.JValue (native_value));
+					global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_setDetails_Ljava_lang_String_, new global::Android.Runtime.JValue (native_value));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -141,7 +141,7 @@ namespace Cielo.Orders.Domain {
 			get {
 				if (id_getId == global::System.IntPtr.Zero)
 					id_getId = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getId", "()Ljava/lang/String;");
-				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -151,7 +151,7 @@ namespace Cielo.Orders.Domain {
 			get {
 				if (id_getName == global::System.IntPtr.Zero)
 					id_getName = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getName", "()Ljava/lang/String;");
-				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getName), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getName), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='cielo.orders.domain']/class[@name='Item']/method[@name='setName' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[global::Android.Runtime.Register ("setName", "(Ljava/lang/String;)V", "GetSetName_Ljava_lang_String_Handler")]
@@ -160,7 +160,7 @@ namespace Cielo.Orders.Domain {
 					id_setName_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "setName", "(Ljava/lang/String;)V");
 				global::System.IntPtr native_value = global::Android.Runtime.JNIEnv.NewString (value);
 				try {
-					global::Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setName_Ljava_lang_String_, new global::Android.Runtime.JValue (native_value));
+					global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_setName_Ljava_lang_String_, new global::Android.Runtime.JValue (native_value));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -173,14 +173,14 @@ namespace Cielo.Orders.Domain {
 			get {
 				if (id_getQuantity == global::System.IntPtr.Zero)
 					id_getQuantity = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getQuantity", "()I");
-				return global::Android.Runtime.JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getQuantity);
+				return global::Android.Runtime.JNIEnv.CallIntMethod (Handle, id_getQuantity);
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='cielo.orders.domain']/class[@name='Item']/method[@name='setQuantity' and count(parameter)=1 and parameter[1][@type='int']]"
 			[global::Android.Runtime.Register ("setQuantity", "(I)V", "GetSetQuantity_IHandler")]
 			set {
 				if (id_setQuantity_I == global::System.IntPtr.Zero)
 					id_setQuantity_I = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "setQuantity", "(I)V");
-				global::Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setQuantity_I, new global::Android.Runtime.JValue (value));
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_setQuantity_I, new global::Android.Runtime.JValue (value));
 			}
 		}
 
@@ -190,7 +190,7 @@ namespace Cielo.Orders.Domain {
 			get {
 				if (id_getReference == global::System.IntPtr.Zero)
 					id_getReference = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getReference", "()Ljava/lang/String;");
-				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getReference), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getReference), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='cielo.orders.domain']/class[@name='Item']/method[@name='setReference' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[global::Android.Runtime.Register ("setReference", "(Ljava/lang/String;)V", "GetSetReference_Ljava_lang_String_Handler")]
@@ -199,7 +199,7 @@ namespace Cielo.Orders.Domain {
 					id_setReference_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "setReference", "(Ljava/lang/String;)V");
 				global::System.IntPtr native_value = global::Android.Runtime.JNIEnv.NewString (value);
 				try {
-					global::Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setReference_Ljava_lang_String_, new global::Android.Runtime.JValue (native_value));
+					global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_setReference_Ljava_lang_String_, new global::Android.Runtime.JValue (native_value));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -212,7 +212,7 @@ namespace Cielo.Orders.Domain {
 			get {
 				if (id_getSku == global::System.IntPtr.Zero)
 					id_getSku = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getSku", "()Ljava/lang/String;");
-				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getSku), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getSku), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='cielo.orders.domain']/class[@name='Item']/method[@name='setSku' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[global::Android.Runtime.Register ("setSku", "(Ljava/lang/String;)V", "GetSetSku_Ljava_lang_String_Handler")]
@@ -221,7 +221,7 @@ namespace Cielo.Orders.Domain {
 					id_setSku_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "setSku", "(Ljava/lang/String;)V");
 				global::System.IntPtr native_value = global::Android.Runtime.JNIEnv.NewString (value);
 				try {
-					global::Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setSku_Ljava_lang_String_, new global::Android.Runtime.JValue (native_value));
+					global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_setSku_Ljava_lang_String_, new global::Android.Runtime.JValue (native_value));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -234,7 +234,7 @@ namespace Cielo.Orders.Domain {
 			get {
 				if (id_getUnitOfMeasure == global::System.IntPtr.Zero)
 					id_getUnitOfMeasure = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getUnitOfMeasure", "()Ljava/lang/String;");
-				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getUnitOfMeasure), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getUnitOfMeasure), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='cielo.orders.domain']/class[@name='Item']/method[@name='setUnitOfMeasure' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[global::Android.Runtime.Register ("setUnitOfMeasure", "(Ljava/lang/String;)V", "GetSetUnitOfMeasure_Ljava_lang_String_Handler")]
@@ -243,7 +243,7 @@ namespace Cielo.Orders.Domain {
 					id_setUnitOfMeasure_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "setUnitOfMeasure", "(Ljava/lang/String;)V");
 				global::System.IntPtr native_value = global::Android.Runtime.JNIEnv.NewString (value);
 				try {
-					global::Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setUnitOfMeasure_Ljava_lang_String_, new global::Android.Runtime.JValue (native_value));
+					global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_setUnitOfMeasure_Ljava_lang_String_, new global::Android.Runtime.JValue (native_value));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -256,14 +256,14 @@ namespace Cielo.Orders.Domain {
 			get {
 				if (id_getUnitPrice == global::System.IntPtr.Zero)
 					id_getUnitPrice = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getUnitPrice", "()J");
-				return global::Android.Runtime.JNIEnv.CallLongMethod (((global::Java.Lang.Object) this).Handle, id_getUnitPrice);
+				return global::Android.Runtime.JNIEnv.CallLongMethod (Handle, id_getUnitPrice);
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='cielo.orders.domain']/class[@name='Item']/method[@name='setUnitPrice' and count(parameter)=1 and parameter[1][@type='long']]"
 			[global::Android.Runtime.Register ("setUnitPrice", "(J)V", "GetSetUnitPrice_JHandler")]
 			set {
 				if (id_setUnitPrice_J == global::System.IntPtr.Zero)
 					id_setUnitPrice_J = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "setUnitPrice", "(J)V");
-				global::Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setUnitPrice_J, new global::Android.Runtime.JValue (value));
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_setUnitPrice_J, new global::Android.Runtime.JValue (value));
 			}
 		}
 
@@ -273,7 +273,7 @@ namespace Cielo.Orders.Domain {
 		{
 			if (id_decreaseQuantity == global::System.IntPtr.Zero)
 				id_decreaseQuantity = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "decreaseQuantity", "()V");
-			global::Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_decreaseQuantity);
+			global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_decreaseQuantity);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cielo.orders.domain']/class[@name='Item']/method[@name='decreaseQuantity' and count(parameter)=1 and parameter[1][@type='int']]"
@@ -282,7 +282,7 @@ namespace Cielo.Orders.Domain {
 		{
 			if (id_decreaseQuantity_I == global::System.IntPtr.Zero)
 				id_decreaseQuantity_I = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "decreaseQuantity", "(I)V");
-			global::Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_decreaseQuantity_I, new global::Android.Runtime.JValue (quantity));
+			global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_decreaseQuantity_I, new global::Android.Runtime.JValue (quantity));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cielo.orders.domain']/class[@name='Item']/method[@name='increaseQuantity' and count(parameter)=0]"
@@ -291,7 +291,7 @@ namespace Cielo.Orders.Domain {
 		{
 			if (id_increaseQuantity == global::System.IntPtr.Zero)
 				id_increaseQuantity = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "increaseQuantity", "()V");
-			global::Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_increaseQuantity);
+			global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_increaseQuantity);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='cielo.orders.domain']/class[@name='Item']/method[@name='increaseQuantity' and count(parameter)=1 and parameter[1][@type='int']]"
@@ -300,7 +300,7 @@ namespace Cielo.Orders.Domain {
 		{
 			if (id_increaseQuantity_I == global::System.IntPtr.Zero)
 				id_increaseQuantity_I = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "increaseQuantity", "(I)V");
-			global::Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_increaseQuantity_I, new global::Android.Runtime.JValue (quantity));
+			global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_increaseQuantity_I, new global::Android.Runtime.JValue (quantity));
 		}
 	}
 }
