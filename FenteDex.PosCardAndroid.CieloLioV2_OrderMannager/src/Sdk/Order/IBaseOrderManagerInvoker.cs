@@ -43,7 +43,7 @@ namespace Cielo.Sdk.Order {
 		
 		public IBaseOrderManagerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -74,7 +74,7 @@ namespace Cielo.Sdk.Order {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_bind_Landroid_content_Context_Lcielo_sdk_order_ServiceBindListener_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_bind_Landroid_content_Context_Lcielo_sdk_order_ServiceBindListener_, __args);
 		}
 		static Delegate cb_cancelOrder_Landroid_content_Context_Ljava_lang_String_Lcielo_sdk_order_payment_Payment_Lcielo_sdk_order_cancellation_CancellationListener_;
 #pragma warning disable 0169
@@ -107,7 +107,7 @@ namespace Cielo.Sdk.Order {
 			__args [1] = new JValue (native_p1);
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (p3);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_cancelOrder_Landroid_content_Context_Ljava_lang_String_Lcielo_sdk_order_payment_Payment_Lcielo_sdk_order_cancellation_CancellationListener_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_cancelOrder_Landroid_content_Context_Ljava_lang_String_Lcielo_sdk_order_payment_Payment_Lcielo_sdk_order_cancellation_CancellationListener_, __args);
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 		static Delegate cb_cancelOrder_Landroid_content_Context_Ljava_lang_String_Lcielo_sdk_order_payment_Payment_JLcielo_sdk_order_cancellation_CancellationListener_;
@@ -142,7 +142,7 @@ namespace Cielo.Sdk.Order {
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (p3);
 			__args [4] = new JValue (p4);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_cancelOrder_Landroid_content_Context_Ljava_lang_String_Lcielo_sdk_order_payment_Payment_JLcielo_sdk_order_cancellation_CancellationListener_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_cancelOrder_Landroid_content_Context_Ljava_lang_String_Lcielo_sdk_order_payment_Payment_JLcielo_sdk_order_cancellation_CancellationListener_, __args);
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 		static Delegate cb_cancelOrder_Landroid_content_Context_Ljava_lang_String_Lcielo_sdk_order_payment_Payment_JLjava_lang_String_Lcielo_sdk_order_cancellation_CancellationListener_;
@@ -180,7 +180,7 @@ namespace Cielo.Sdk.Order {
 			__args [3] = new JValue (p3);
 			__args [4] = new JValue (native_p4);
 			__args [5] = new JValue (p5);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_cancelOrder_Landroid_content_Context_Ljava_lang_String_Lcielo_sdk_order_payment_Payment_JLjava_lang_String_Lcielo_sdk_order_cancellation_CancellationListener_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_cancelOrder_Landroid_content_Context_Ljava_lang_String_Lcielo_sdk_order_payment_Payment_JLjava_lang_String_Lcielo_sdk_order_cancellation_CancellationListener_, __args);
 			JNIEnv.DeleteLocalRef (native_p1);
 			JNIEnv.DeleteLocalRef (native_p4);
 		}
@@ -210,7 +210,7 @@ namespace Cielo.Sdk.Order {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_cancelOrder_Lcielo_orders_domain_CancellationRequest_Lcielo_sdk_order_cancellation_CancellationListener_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_cancelOrder_Lcielo_orders_domain_CancellationRequest_Lcielo_sdk_order_cancellation_CancellationListener_, __args);
 		}
 		static Delegate cb_checkoutOrder_Lcielo_orders_domain_CheckoutRequest_Lcielo_sdk_order_payment_PaymentListener_;
 #pragma warning disable 0169
@@ -238,7 +238,7 @@ namespace Cielo.Sdk.Order {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_checkoutOrder_Lcielo_orders_domain_CheckoutRequest_Lcielo_sdk_order_payment_PaymentListener_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_checkoutOrder_Lcielo_orders_domain_CheckoutRequest_Lcielo_sdk_order_payment_PaymentListener_, __args);
 		}
 		static Delegate cb_checkoutOrder_Ljava_lang_String_Lcielo_sdk_order_payment_PaymentListener_;
 #pragma warning disable 0169
@@ -267,7 +267,7 @@ namespace Cielo.Sdk.Order {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_checkoutOrder_Ljava_lang_String_Lcielo_sdk_order_payment_PaymentListener_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_checkoutOrder_Ljava_lang_String_Lcielo_sdk_order_payment_PaymentListener_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 		static Delegate cb_checkoutOrder_Ljava_lang_String_JLcielo_sdk_order_payment_PaymentCode_Lcielo_sdk_order_payment_PaymentListener_;
@@ -300,7 +300,7 @@ namespace Cielo.Sdk.Order {
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (p3);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_checkoutOrder_Ljava_lang_String_JLcielo_sdk_order_payment_PaymentCode_Lcielo_sdk_order_payment_PaymentListener_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_checkoutOrder_Ljava_lang_String_JLcielo_sdk_order_payment_PaymentCode_Lcielo_sdk_order_payment_PaymentListener_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 		static Delegate cb_checkoutOrder_Ljava_lang_String_JLcielo_sdk_order_payment_PaymentCode_Lcielo_sdk_order_payment_PaymentListener_Ljava_lang_String_;
@@ -336,7 +336,7 @@ namespace Cielo.Sdk.Order {
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (p3);
 			__args [4] = new JValue (native_p4);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_checkoutOrder_Ljava_lang_String_JLcielo_sdk_order_payment_PaymentCode_Lcielo_sdk_order_payment_PaymentListener_Ljava_lang_String_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_checkoutOrder_Ljava_lang_String_JLcielo_sdk_order_payment_PaymentCode_Lcielo_sdk_order_payment_PaymentListener_Ljava_lang_String_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p4);
 		}
@@ -377,7 +377,7 @@ namespace Cielo.Sdk.Order {
 			__args [4] = new JValue (native_p4);
 			__args [5] = new JValue (native_p5);
 			__args [6] = new JValue (p6);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_checkoutOrder_Ljava_lang_String_JLcielo_sdk_order_payment_PaymentCode_ILjava_lang_String_Ljava_lang_String_Lcielo_sdk_order_payment_PaymentListener_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_checkoutOrder_Ljava_lang_String_JLcielo_sdk_order_payment_PaymentCode_ILjava_lang_String_Ljava_lang_String_Lcielo_sdk_order_payment_PaymentListener_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p4);
 			JNIEnv.DeleteLocalRef (native_p5);
@@ -422,7 +422,7 @@ namespace Cielo.Sdk.Order {
 			__args [5] = new JValue (native_p5);
 			__args [6] = new JValue (native_p6);
 			__args [7] = new JValue (p7);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_checkoutOrder_Ljava_lang_String_JLcielo_sdk_order_payment_PaymentCode_ILjava_lang_String_Ljava_lang_String_Ljava_util_HashMap_Lcielo_sdk_order_payment_PaymentListener_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_checkoutOrder_Ljava_lang_String_JLcielo_sdk_order_payment_PaymentCode_ILjava_lang_String_Ljava_lang_String_Ljava_util_HashMap_Lcielo_sdk_order_payment_PaymentListener_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p4);
 			JNIEnv.DeleteLocalRef (native_p5);
@@ -461,7 +461,7 @@ namespace Cielo.Sdk.Order {
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (native_p3);
 			__args [4] = new JValue (p4);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_checkoutOrder_Ljava_lang_String_JLcielo_sdk_order_payment_PaymentCode_Ljava_util_HashMap_Lcielo_sdk_order_payment_PaymentListener_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_checkoutOrder_Ljava_lang_String_JLcielo_sdk_order_payment_PaymentCode_Ljava_util_HashMap_Lcielo_sdk_order_payment_PaymentListener_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p3);
 		}
@@ -501,7 +501,7 @@ namespace Cielo.Sdk.Order {
 			__args [3] = new JValue (native_p3);
 			__args [4] = new JValue (p4);
 			__args [5] = new JValue (native_p5);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_checkoutOrder_Ljava_lang_String_JLcielo_sdk_order_payment_PaymentCode_Ljava_util_HashMap_Lcielo_sdk_order_payment_PaymentListener_Ljava_lang_String_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_checkoutOrder_Ljava_lang_String_JLcielo_sdk_order_payment_PaymentCode_Ljava_util_HashMap_Lcielo_sdk_order_payment_PaymentListener_Ljava_lang_String_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p3);
 			JNIEnv.DeleteLocalRef (native_p5);
@@ -534,7 +534,7 @@ namespace Cielo.Sdk.Order {
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_checkoutOrder_Ljava_lang_String_JLcielo_sdk_order_payment_PaymentListener_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_checkoutOrder_Ljava_lang_String_JLcielo_sdk_order_payment_PaymentListener_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 		static Delegate cb_checkoutOrder_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_Lcielo_sdk_order_payment_PaymentListener_;
@@ -571,7 +571,7 @@ namespace Cielo.Sdk.Order {
 			__args [2] = new JValue (native_p2);
 			__args [3] = new JValue (native_p3);
 			__args [4] = new JValue (p4);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_checkoutOrder_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_Lcielo_sdk_order_payment_PaymentListener_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_checkoutOrder_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_Lcielo_sdk_order_payment_PaymentListener_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p2);
 			JNIEnv.DeleteLocalRef (native_p3);
@@ -611,7 +611,7 @@ namespace Cielo.Sdk.Order {
 			__args [3] = new JValue (native_p3);
 			__args [4] = new JValue (p4);
 			__args [5] = new JValue (p5);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_checkoutOrder_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_ILcielo_sdk_order_payment_PaymentListener_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_checkoutOrder_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_ILcielo_sdk_order_payment_PaymentListener_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p2);
 			JNIEnv.DeleteLocalRef (native_p3);
@@ -654,7 +654,7 @@ namespace Cielo.Sdk.Order {
 			__args [4] = new JValue (p4);
 			__args [5] = new JValue (native_p5);
 			__args [6] = new JValue (p6);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_checkoutOrder_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_ILjava_lang_String_Lcielo_sdk_order_payment_PaymentListener_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_checkoutOrder_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_ILjava_lang_String_Lcielo_sdk_order_payment_PaymentListener_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p2);
 			JNIEnv.DeleteLocalRef (native_p3);
@@ -701,7 +701,7 @@ namespace Cielo.Sdk.Order {
 			__args [5] = new JValue (native_p5);
 			__args [6] = new JValue (native_p6);
 			__args [7] = new JValue (p7);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_checkoutOrder_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_ILjava_lang_String_Ljava_lang_String_Lcielo_sdk_order_payment_PaymentListener_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_checkoutOrder_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_ILjava_lang_String_Ljava_lang_String_Lcielo_sdk_order_payment_PaymentListener_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p2);
 			JNIEnv.DeleteLocalRef (native_p3);
@@ -752,7 +752,7 @@ namespace Cielo.Sdk.Order {
 			__args [6] = new JValue (native_p6);
 			__args [7] = new JValue (native_p7);
 			__args [8] = new JValue (p8);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_checkoutOrder_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_ILjava_lang_String_Ljava_lang_String_Ljava_util_HashMap_Lcielo_sdk_order_payment_PaymentListener_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_checkoutOrder_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_ILjava_lang_String_Ljava_lang_String_Ljava_util_HashMap_Lcielo_sdk_order_payment_PaymentListener_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p2);
 			JNIEnv.DeleteLocalRef (native_p3);
@@ -801,7 +801,7 @@ namespace Cielo.Sdk.Order {
 			__args [5] = new JValue (native_p5);
 			__args [6] = new JValue (native_p6);
 			__args [7] = new JValue (p7);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_checkoutOrder_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_ILjava_lang_String_Ljava_util_HashMap_Lcielo_sdk_order_payment_PaymentListener_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_checkoutOrder_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_ILjava_lang_String_Ljava_util_HashMap_Lcielo_sdk_order_payment_PaymentListener_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p2);
 			JNIEnv.DeleteLocalRef (native_p3);
@@ -846,7 +846,7 @@ namespace Cielo.Sdk.Order {
 			__args [4] = new JValue (p4);
 			__args [5] = new JValue (native_p5);
 			__args [6] = new JValue (p6);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_checkoutOrder_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_ILjava_util_HashMap_Lcielo_sdk_order_payment_PaymentListener_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_checkoutOrder_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_ILjava_util_HashMap_Lcielo_sdk_order_payment_PaymentListener_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p2);
 			JNIEnv.DeleteLocalRef (native_p3);
@@ -889,7 +889,7 @@ namespace Cielo.Sdk.Order {
 			__args [3] = new JValue (native_p3);
 			__args [4] = new JValue (native_p4);
 			__args [5] = new JValue (p5);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_checkoutOrder_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_Ljava_util_HashMap_Lcielo_sdk_order_payment_PaymentListener_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_checkoutOrder_Ljava_lang_String_JLjava_lang_String_Ljava_lang_String_Ljava_util_HashMap_Lcielo_sdk_order_payment_PaymentListener_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p2);
 			JNIEnv.DeleteLocalRef (native_p3);
@@ -926,7 +926,7 @@ namespace Cielo.Sdk.Order {
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (native_p2);
 			__args [3] = new JValue (p3);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_checkoutOrder_Ljava_lang_String_JLjava_util_HashMap_Lcielo_sdk_order_payment_PaymentListener_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_checkoutOrder_Ljava_lang_String_JLjava_util_HashMap_Lcielo_sdk_order_payment_PaymentListener_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p2);
 		}
@@ -959,7 +959,7 @@ namespace Cielo.Sdk.Order {
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (p3);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_checkoutOrderAdm_Ljava_lang_String_JILcielo_sdk_order_payment_PaymentListener_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_checkoutOrderAdm_Ljava_lang_String_JILcielo_sdk_order_payment_PaymentListener_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 		static Delegate cb_checkoutOrderAdm_Ljava_lang_String_JILcielo_sdk_order_payment_PaymentListener_Ljava_lang_String_;
@@ -994,7 +994,7 @@ namespace Cielo.Sdk.Order {
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (p3);
 			__args [4] = new JValue (native_p4);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_checkoutOrderAdm_Ljava_lang_String_JILcielo_sdk_order_payment_PaymentListener_Ljava_lang_String_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_checkoutOrderAdm_Ljava_lang_String_JILcielo_sdk_order_payment_PaymentListener_Ljava_lang_String_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p4);
 		}
@@ -1030,7 +1030,7 @@ namespace Cielo.Sdk.Order {
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (native_p3);
 			__args [4] = new JValue (p4);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_checkoutOrderAdm_Ljava_lang_String_JILjava_util_HashMap_Lcielo_sdk_order_payment_PaymentListener_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_checkoutOrderAdm_Ljava_lang_String_JILjava_util_HashMap_Lcielo_sdk_order_payment_PaymentListener_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p3);
 		}
@@ -1069,7 +1069,7 @@ namespace Cielo.Sdk.Order {
 			__args [3] = new JValue (native_p3);
 			__args [4] = new JValue (p4);
 			__args [5] = new JValue (native_p5);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_checkoutOrderAdm_Ljava_lang_String_JILjava_util_HashMap_Lcielo_sdk_order_payment_PaymentListener_Ljava_lang_String_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_checkoutOrderAdm_Ljava_lang_String_JILjava_util_HashMap_Lcielo_sdk_order_payment_PaymentListener_Ljava_lang_String_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p3);
 			JNIEnv.DeleteLocalRef (native_p5);
@@ -1103,7 +1103,7 @@ namespace Cielo.Sdk.Order {
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (p3);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_checkoutOrderBnk_Ljava_lang_String_JILcielo_sdk_order_payment_PaymentListener_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_checkoutOrderBnk_Ljava_lang_String_JILcielo_sdk_order_payment_PaymentListener_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 		static Delegate cb_checkoutOrderBnk_Ljava_lang_String_JILcielo_sdk_order_payment_PaymentListener_Ljava_lang_String_;
@@ -1138,7 +1138,7 @@ namespace Cielo.Sdk.Order {
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (p3);
 			__args [4] = new JValue (native_p4);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_checkoutOrderBnk_Ljava_lang_String_JILcielo_sdk_order_payment_PaymentListener_Ljava_lang_String_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_checkoutOrderBnk_Ljava_lang_String_JILcielo_sdk_order_payment_PaymentListener_Ljava_lang_String_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p4);
 		}
@@ -1174,7 +1174,7 @@ namespace Cielo.Sdk.Order {
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (native_p3);
 			__args [4] = new JValue (p4);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_checkoutOrderBnk_Ljava_lang_String_JILjava_util_HashMap_Lcielo_sdk_order_payment_PaymentListener_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_checkoutOrderBnk_Ljava_lang_String_JILjava_util_HashMap_Lcielo_sdk_order_payment_PaymentListener_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p3);
 		}
@@ -1213,7 +1213,7 @@ namespace Cielo.Sdk.Order {
 			__args [3] = new JValue (native_p3);
 			__args [4] = new JValue (p4);
 			__args [5] = new JValue (native_p5);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_checkoutOrderBnk_Ljava_lang_String_JILjava_util_HashMap_Lcielo_sdk_order_payment_PaymentListener_Ljava_lang_String_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_checkoutOrderBnk_Ljava_lang_String_JILjava_util_HashMap_Lcielo_sdk_order_payment_PaymentListener_Ljava_lang_String_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p3);
 			JNIEnv.DeleteLocalRef (native_p5);
@@ -1247,7 +1247,7 @@ namespace Cielo.Sdk.Order {
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (p3);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_checkoutOrderStore_Ljava_lang_String_JILcielo_sdk_order_payment_PaymentListener_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_checkoutOrderStore_Ljava_lang_String_JILcielo_sdk_order_payment_PaymentListener_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 		static Delegate cb_checkoutOrderStore_Ljava_lang_String_JILcielo_sdk_order_payment_PaymentListener_Ljava_lang_String_;
@@ -1282,7 +1282,7 @@ namespace Cielo.Sdk.Order {
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (p3);
 			__args [4] = new JValue (native_p4);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_checkoutOrderStore_Ljava_lang_String_JILcielo_sdk_order_payment_PaymentListener_Ljava_lang_String_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_checkoutOrderStore_Ljava_lang_String_JILcielo_sdk_order_payment_PaymentListener_Ljava_lang_String_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p4);
 		}
@@ -1318,7 +1318,7 @@ namespace Cielo.Sdk.Order {
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (native_p3);
 			__args [4] = new JValue (p4);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_checkoutOrderStore_Ljava_lang_String_JILjava_util_HashMap_Lcielo_sdk_order_payment_PaymentListener_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_checkoutOrderStore_Ljava_lang_String_JILjava_util_HashMap_Lcielo_sdk_order_payment_PaymentListener_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p3);
 		}
@@ -1357,7 +1357,7 @@ namespace Cielo.Sdk.Order {
 			__args [3] = new JValue (native_p3);
 			__args [4] = new JValue (p4);
 			__args [5] = new JValue (native_p5);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_checkoutOrderStore_Ljava_lang_String_JILjava_util_HashMap_Lcielo_sdk_order_payment_PaymentListener_Ljava_lang_String_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_checkoutOrderStore_Ljava_lang_String_JILjava_util_HashMap_Lcielo_sdk_order_payment_PaymentListener_Ljava_lang_String_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p3);
 			JNIEnv.DeleteLocalRef (native_p5);
@@ -1388,7 +1388,7 @@ namespace Cielo.Sdk.Order {
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
-			global::Cielo.Orders.Domain.Order __ret = global::Java.Lang.Object.GetObject<global::Cielo.Orders.Domain.Order> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_createDraftOrder_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Cielo.Orders.Domain.Order __ret = global::Java.Lang.Object.GetObject<global::Cielo.Orders.Domain.Order> (JNIEnv.CallObjectMethod (Handle, id_createDraftOrder_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}
@@ -1422,7 +1422,7 @@ namespace Cielo.Sdk.Order {
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (native_p1);
 			__args [2] = new JValue (native_p2);
-			global::Cielo.Orders.Aidl.ParcelableOrder __ret = global::Java.Lang.Object.GetObject<global::Cielo.Orders.Aidl.ParcelableOrder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_findOrder_JLjava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Cielo.Orders.Aidl.ParcelableOrder __ret = global::Java.Lang.Object.GetObject<global::Cielo.Orders.Aidl.ParcelableOrder> (JNIEnv.CallObjectMethod (Handle, id_findOrder_JLjava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p1);
 			JNIEnv.DeleteLocalRef (native_p2);
 			return __ret;
@@ -1452,7 +1452,7 @@ namespace Cielo.Sdk.Order {
 				id_placeOrder_Lcielo_orders_domain_Order_ = JNIEnv.GetMethodID (class_ref, "placeOrder", "(Lcielo/orders/domain/Order;)Ljava/lang/Boolean;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			global::Java.Lang.Boolean __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_placeOrder_Lcielo_orders_domain_Order_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Java.Lang.Boolean __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (JNIEnv.CallObjectMethod (Handle, id_placeOrder_Lcielo_orders_domain_Order_, __args), JniHandleOwnership.TransferLocalRef);
 			return __ret;
 		}
 		static Delegate cb_refreshOrdersFromServer;
@@ -1476,7 +1476,7 @@ namespace Cielo.Sdk.Order {
 		{
 			if (id_refreshOrdersFromServer == IntPtr.Zero)
 				id_refreshOrdersFromServer = JNIEnv.GetMethodID (class_ref, "refreshOrdersFromServer", "()V");
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_refreshOrdersFromServer);
+			JNIEnv.CallVoidMethod  (Handle, id_refreshOrdersFromServer);
 		}
 		static Delegate cb_retrieveOrderById_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -1504,7 +1504,7 @@ namespace Cielo.Sdk.Order {
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
-			global::Cielo.Orders.Aidl.ParcelableOrder __ret = global::Java.Lang.Object.GetObject<global::Cielo.Orders.Aidl.ParcelableOrder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_retrieveOrderById_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Cielo.Orders.Aidl.ParcelableOrder __ret = global::Java.Lang.Object.GetObject<global::Cielo.Orders.Aidl.ParcelableOrder> (JNIEnv.CallObjectMethod (Handle, id_retrieveOrderById_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}
@@ -1533,7 +1533,7 @@ namespace Cielo.Sdk.Order {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			global::Cielo.Orders.Domain.ResultOrders __ret = global::Java.Lang.Object.GetObject<global::Cielo.Orders.Domain.ResultOrders> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_retrieveOrders_II, __args), JniHandleOwnership.TransferLocalRef);
+			global::Cielo.Orders.Domain.ResultOrders __ret = global::Java.Lang.Object.GetObject<global::Cielo.Orders.Domain.ResultOrders> (JNIEnv.CallObjectMethod (Handle, id_retrieveOrders_II, __args), JniHandleOwnership.TransferLocalRef);
 			return __ret;
 		}
 		static Delegate cb_retrievePaymentType_Landroid_content_Context_;
@@ -1561,7 +1561,7 @@ namespace Cielo.Sdk.Order {
 				id_retrievePaymentType_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "retrievePaymentType", "(Landroid/content/Context;)Ljava/util/List;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			global::System.Collections.Generic.IList<global::Cielo.Orders.Domain.Product.PrimaryProduct> __ret = global::Android.Runtime.JavaList<global::Cielo.Orders.Domain.Product.PrimaryProduct>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_retrievePaymentType_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			global::System.Collections.Generic.IList<global::Cielo.Orders.Domain.Product.PrimaryProduct> __ret = global::Android.Runtime.JavaList<global::Cielo.Orders.Domain.Product.PrimaryProduct>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_retrievePaymentType_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
 			return __ret;
 		}
 		static Delegate cb_unbind;
@@ -1585,7 +1585,7 @@ namespace Cielo.Sdk.Order {
 		{
 			if (id_unbind == IntPtr.Zero)
 				id_unbind = JNIEnv.GetMethodID (class_ref, "unbind", "()V");
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_unbind);
+			JNIEnv.CallVoidMethod  (Handle, id_unbind);
 		}
 		static Delegate cb_updateOrder_Lcielo_orders_domain_Order_;
 #pragma warning disable 0169
@@ -1612,7 +1612,7 @@ namespace Cielo.Sdk.Order {
 				id_updateOrder_Lcielo_orders_domain_Order_ = JNIEnv.GetMethodID (class_ref, "updateOrder", "(Lcielo/orders/domain/Order;)Ljava/lang/Boolean;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			global::Java.Lang.Boolean __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_updateOrder_Lcielo_orders_domain_Order_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Java.Lang.Boolean __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (JNIEnv.CallObjectMethod (Handle, id_updateOrder_Lcielo_orders_domain_Order_, __args), JniHandleOwnership.TransferLocalRef);
 			return __ret;
 		}
 	}
