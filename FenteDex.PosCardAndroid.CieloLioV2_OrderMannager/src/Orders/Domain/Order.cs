@@ -374,8 +374,7 @@ namespace Cielo.Orders.Domain	{
 				__args [4] = new JValue (native_unitOfMeasure);
 				// The Item that addItem returns is wrapped with its local reference transferred to
 				// the wrapper.
-				global::Cielo.Orders.Domain.Item __ret = global::Java.Lang.Object.GetObject<global::Cielo.Orders.Domain.Item> (JNIEnv.CallObjectMethod  (Handle, id_addItem_Ljava_lang_String_Ljava_lang_String_JILjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Cielo.Orders.Domain.Item> (JNIEnv.CallObjectMethod  (Handle, id_addItem_Ljava_lang_String_Ljava_lang_String_JILjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// All three string references are deleted here even when addItem throws, so no
 				// local references leak.
@@ -424,8 +423,7 @@ namespace Cielo.Orders.Domain	{
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_itemId);
 				// The returned Item reference is owned by the wrapper through TransferLocalRef.
-				global::Cielo.Orders.Domain.Item __ret = global::Java.Lang.Object.GetObject<global::Cielo.Orders.Domain.Item> (JNIEnv.CallObjectMethod  (Handle, id_decreaseQuantity_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Cielo.Orders.Domain.Item> (JNIEnv.CallObjectMethod  (Handle, id_decreaseQuantity_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_itemId);
 			}
@@ -445,8 +443,7 @@ namespace Cielo.Orders.Domain	{
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_itemId);
-				global::Cielo.Orders.Domain.Item __ret = global::Java.Lang.Object.GetObject<global::Cielo.Orders.Domain.Item> (JNIEnv.CallObjectMethod  (Handle, id_increaseQuantity_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Cielo.Orders.Domain.Item> (JNIEnv.CallObjectMethod  (Handle, id_increaseQuantity_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_itemId);
 			}
@@ -569,8 +566,7 @@ namespace Cielo.Orders.Domain	{
 				__args [0] = new JValue (native_itemId);
 				// The boolean result is stored before finally runs, so the string is released
 				// before the method returns.
-				bool __ret = JNIEnv.CallBooleanMethod (Handle, id_removeItem_Ljava_lang_String_, __args);
-				return __ret;
+				return JNIEnv.CallBooleanMethod (Handle, id_removeItem_Ljava_lang_String_, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_itemId);
 			}

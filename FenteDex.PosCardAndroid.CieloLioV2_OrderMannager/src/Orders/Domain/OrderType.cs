@@ -74,8 +74,7 @@ namespace Cielo.Orders.Domain
 				__args [0] = new JValue (native_p0);
 				// The constant that valueOf returns is wrapped as an OrderType, taking over the
 				// local reference.
-				global::Cielo.Orders.Domain.OrderType __ret = global::Java.Lang.Object.GetObject<global::Cielo.Orders.Domain.OrderType> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::Cielo.Orders.Domain.OrderType> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}

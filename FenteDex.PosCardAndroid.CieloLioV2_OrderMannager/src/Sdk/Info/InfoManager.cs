@@ -87,8 +87,7 @@ namespace Cielo.Sdk.Info {
 			// array.
 			__args [0] = new JValue (context);
 			// The signature ends in F, a Java float, which is returned unchanged as a C# float.
-			var __rm = JNIEnv.CallFloatMethod (Handle, id_getBatteryLevel_Landroid_content_Context_, __args);
-			return __rm;
+			return JNIEnv.CallFloatMethod (Handle, id_getBatteryLevel_Landroid_content_Context_, __args);
 		}
 		
 		static IntPtr id_getSettings_Landroid_content_Context_;
@@ -102,8 +101,7 @@ namespace Cielo.Sdk.Info {
 			__args [0] = new JValue (context);
 			// The returned settings object is wrapped with TransferLocalRef, so the managed
 			// Settings peer owns the local reference.
-			global::Cielo.Orders.Domain.Settings __rm = global::Java.Lang.Object.GetObject<global::Cielo.Orders.Domain.Settings> (JNIEnv.CallObjectMethod (Handle, id_getSettings_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
-			return __rm;
+			return global::Java.Lang.Object.GetObject<global::Cielo.Orders.Domain.Settings> (JNIEnv.CallObjectMethod (Handle, id_getSettings_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }

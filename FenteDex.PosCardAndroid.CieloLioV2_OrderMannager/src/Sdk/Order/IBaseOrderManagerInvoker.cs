@@ -1452,8 +1452,7 @@ namespace Cielo.Sdk.Order {
 				id_placeOrder_Lcielo_orders_domain_Order_ = JNIEnv.GetMethodID (class_ref, "placeOrder", "(Lcielo/orders/domain/Order;)Ljava/lang/Boolean;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			global::Java.Lang.Boolean __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (JNIEnv.CallObjectMethod (Handle, id_placeOrder_Lcielo_orders_domain_Order_, __args), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (JNIEnv.CallObjectMethod (Handle, id_placeOrder_Lcielo_orders_domain_Order_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 		static Delegate cb_refreshOrdersFromServer;
 #pragma warning disable 0169
@@ -1533,8 +1532,7 @@ namespace Cielo.Sdk.Order {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			global::Cielo.Orders.Domain.ResultOrders __ret = global::Java.Lang.Object.GetObject<global::Cielo.Orders.Domain.ResultOrders> (JNIEnv.CallObjectMethod (Handle, id_retrieveOrders_II, __args), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Cielo.Orders.Domain.ResultOrders> (JNIEnv.CallObjectMethod (Handle, id_retrieveOrders_II, __args), JniHandleOwnership.TransferLocalRef);
 		}
 		static Delegate cb_retrievePaymentType_Landroid_content_Context_;
 #pragma warning disable 0169
@@ -1561,8 +1559,7 @@ namespace Cielo.Sdk.Order {
 				id_retrievePaymentType_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "retrievePaymentType", "(Landroid/content/Context;)Ljava/util/List;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			global::System.Collections.Generic.IList<global::Cielo.Orders.Domain.Product.PrimaryProduct> __ret = global::Android.Runtime.JavaList<global::Cielo.Orders.Domain.Product.PrimaryProduct>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_retrievePaymentType_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Android.Runtime.JavaList<global::Cielo.Orders.Domain.Product.PrimaryProduct>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_retrievePaymentType_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 		static Delegate cb_unbind;
 #pragma warning disable 0169
@@ -1612,8 +1609,7 @@ namespace Cielo.Sdk.Order {
 				id_updateOrder_Lcielo_orders_domain_Order_ = JNIEnv.GetMethodID (class_ref, "updateOrder", "(Lcielo/orders/domain/Order;)Ljava/lang/Boolean;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			global::Java.Lang.Boolean __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (JNIEnv.CallObjectMethod (Handle, id_updateOrder_Lcielo_orders_domain_Order_, __args), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (JNIEnv.CallObjectMethod (Handle, id_updateOrder_Lcielo_orders_domain_Order_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }

@@ -79,10 +79,9 @@ namespace Cielo.Sdk.Order.Payment {
 				__args [0] = new JValue (native_p0);
 				// Java's enum valueOf throws IllegalArgumentException when the name matches no
 				// constant, and that failure surfaces through this call instead of returning null.
-				var __rm = JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args);
 				// TransferLocalRef hands the returned local reference to the wrapper, so no
 				// separate DeleteLocalRef is needed for the result.
-				return global::Java.Lang.Object.GetObject<global::Cielo.Sdk.Order.Payment.PaymentCodeType> (__rm, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Cielo.Sdk.Order.Payment.PaymentCodeType> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Frees the argument string's local reference whether or not valueOf succeeded.
 				JNIEnv.DeleteLocalRef (native_p0);
