@@ -65,12 +65,9 @@ namespace Cielo.Orders.Domain
 				// used.
 				if (id_getAmount == IntPtr.Zero)
 					id_getAmount = JNIEnv.GetMethodID (class_ref, "getAmount", "()J");
-				try {
-					// A Java long is 64-bit like a C# long, so the value arrives without
-					// narrowing.
-					return JNIEnv.CallLongMethod  (Handle, id_getAmount);
-				} finally {
-				}
+				// A Java long is 64-bit like a C# long, so the value arrives without
+				// narrowing.
+				return JNIEnv.CallLongMethod  (Handle, id_getAmount);
 			}
 		}
 
@@ -80,12 +77,9 @@ namespace Cielo.Orders.Domain
 			get {
 				if (id_getAuthCode == IntPtr.Zero)
 					id_getAuthCode = JNIEnv.GetMethodID (class_ref, "getAuthCode", "()Ljava/lang/String;");
-				try {
-					// TransferLocalRef lets GetString release the local reference after reading
-					// the text; a null Java result yields a null string.
-					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getAuthCode), JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				// TransferLocalRef lets GetString release the local reference after reading
+				// the text; a null Java result yields a null string.
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getAuthCode), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -95,10 +89,7 @@ namespace Cielo.Orders.Domain
 			get {
 				if (id_getCieloCode == IntPtr.Zero)
 					id_getCieloCode = JNIEnv.GetMethodID (class_ref, "getCieloCode", "()Ljava/lang/String;");
-				try {
-					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getCieloCode), JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getCieloCode), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -108,10 +99,7 @@ namespace Cielo.Orders.Domain
 			get {
 				if (id_getEc == IntPtr.Zero)
 					id_getEc = JNIEnv.GetMethodID (class_ref, "getEc", "()Ljava/lang/String;");
-				try {
-					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getEc), JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getEc), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -121,13 +109,10 @@ namespace Cielo.Orders.Domain
 			get {
 				if (id_getOptions == IntPtr.Zero)
 					id_getOptions = JNIEnv.GetMethodID (class_ref, "getOptions", "()Ljava/util/HashMap;");
-				try {
-					// The Java HashMap is wrapped as an IDictionary with string keys and
-					// Java.Lang.Object values, so callers must cast or convert each value
-					// themselves.
-					return Android.Runtime.JavaDictionary<string, Java.Lang.Object>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getOptions), JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				// The Java HashMap is wrapped as an IDictionary with string keys and
+				// Java.Lang.Object values, so callers must cast or convert each value
+				// themselves.
+				return Android.Runtime.JavaDictionary<string, Java.Lang.Object>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getOptions), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -137,11 +122,8 @@ namespace Cielo.Orders.Domain
 			get {
 				if (id_getOrderId == IntPtr.Zero)
 					id_getOrderId = JNIEnv.GetMethodID (class_ref, "getOrderId", "()Ljava/lang/String;");
-				try {
-					// Same string conversion as AuthCode, using the getOrderId method ID.
-					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getOrderId), JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				// Same string conversion as AuthCode, using the getOrderId method ID.
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getOrderId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 	}

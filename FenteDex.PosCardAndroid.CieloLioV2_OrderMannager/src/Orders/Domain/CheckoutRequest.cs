@@ -63,11 +63,8 @@ namespace Cielo.Orders.Domain
 			get {
 				if (id_getAmount == IntPtr.Zero)
 					id_getAmount = JNIEnv.GetMethodID (class_ref, "getAmount", "()J");
-				try {
-					// Returned as a 64-bit value with no conversion.
-					return JNIEnv.CallLongMethod  (Handle, id_getAmount);
-				} finally {
-				}
+				// Returned as a 64-bit value with no conversion.
+				return JNIEnv.CallLongMethod  (Handle, id_getAmount);
 			}
 		}
 
@@ -77,12 +74,9 @@ namespace Cielo.Orders.Domain
 			get {
 				if (id_getEc == IntPtr.Zero)
 					id_getEc = JNIEnv.GetMethodID (class_ref, "getEc", "()Ljava/lang/String;");
-				try {
-					// TransferLocalRef lets GetString free the local reference; a null Java string
-					// becomes null.
-					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getEc), JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				// TransferLocalRef lets GetString free the local reference; a null Java string
+				// becomes null.
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getEc), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -92,11 +86,8 @@ namespace Cielo.Orders.Domain
 			get {
 				if (id_getEmail == IntPtr.Zero)
 					id_getEmail = JNIEnv.GetMethodID (class_ref, "getEmail", "()Ljava/lang/String;");
-				try {
-					// Same conversion as Ec, through the getEmail method ID.
-					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getEmail), JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				// Same conversion as Ec, through the getEmail method ID.
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getEmail), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -106,12 +97,9 @@ namespace Cielo.Orders.Domain
 			get {
 				if (id_getInstallments == IntPtr.Zero)
 					id_getInstallments = JNIEnv.GetMethodID (class_ref, "getInstallments", "()I");
-				try {
-					// A Java int and a C# int are both 32-bit, so the count passes through
-					// unchanged.
-					return JNIEnv.CallIntMethod  (Handle, id_getInstallments);
-				} finally {
-				}
+				// A Java int and a C# int are both 32-bit, so the count passes through
+				// unchanged.
+				return JNIEnv.CallIntMethod  (Handle, id_getInstallments);
 			}
 		}
 
@@ -121,12 +109,9 @@ namespace Cielo.Orders.Domain
 			get {
 				if (id_getOptions == IntPtr.Zero)
 					id_getOptions = JNIEnv.GetMethodID (class_ref, "getOptions", "()Ljava/util/HashMap;");
-				try {
-					// Wraps the returned HashMap as a string-keyed dictionary of Java.Lang.Object
-					// values; callers convert each value themselves.
-					return Android.Runtime.JavaDictionary<string, Java.Lang.Object>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getOptions), JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				// Wraps the returned HashMap as a string-keyed dictionary of Java.Lang.Object
+				// values; callers convert each value themselves.
+				return Android.Runtime.JavaDictionary<string, Java.Lang.Object>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getOptions), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -136,10 +121,7 @@ namespace Cielo.Orders.Domain
 			get {
 				if (id_getOrderId == IntPtr.Zero)
 					id_getOrderId = JNIEnv.GetMethodID (class_ref, "getOrderId", "()Ljava/lang/String;");
-				try {
-					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getOrderId), JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getOrderId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -149,13 +131,10 @@ namespace Cielo.Orders.Domain
 			get {
 				if (id_getPaymentCode == IntPtr.Zero)
 					id_getPaymentCode = JNIEnv.GetMethodID (class_ref, "getPaymentCode", "()Lcielo/sdk/order/payment/PaymentCode;");
-				try {
-					// The Java type cielo/sdk/order/payment/PaymentCode is surfaced as the managed
-					// PaymentCodeType. GetObject takes over the local reference and returns the
-					// wrapper registered for that Java instance, creating one if none exists.
-					return GetObject<global::Cielo.Sdk.Order.Payment.PaymentCodeType> (JNIEnv.CallObjectMethod  (Handle, id_getPaymentCode), JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				// The Java type cielo/sdk/order/payment/PaymentCode is surfaced as the managed
+				// PaymentCodeType. GetObject takes over the local reference and returns the
+				// wrapper registered for that Java instance, creating one if none exists.
+				return GetObject<global::Cielo.Sdk.Order.Payment.PaymentCodeType> (JNIEnv.CallObjectMethod  (Handle, id_getPaymentCode), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 	}

@@ -98,12 +98,9 @@ namespace Cielo.Orders.Domain
 			get {
 				if (id_getAccessToken == IntPtr.Zero)
 					id_getAccessToken = JNIEnv.GetMethodID (class_ref, "getAccessToken", "()Ljava/lang/String;");
-				try {
-					// GetString takes over the local reference; a null Java result becomes a null
-					// string.
-					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getAccessToken), JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				// GetString takes over the local reference; a null Java result becomes a null
+				// string.
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getAccessToken), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -113,10 +110,7 @@ namespace Cielo.Orders.Domain
 			get {
 				if (id_getClientID == IntPtr.Zero)
 					id_getClientID = JNIEnv.GetMethodID (class_ref, "getClientID", "()Ljava/lang/String;");
-				try {
-					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getClientID), JniHandleOwnership.TransferLocalRef);
-				} finally {
-				}
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getClientID), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -132,10 +126,7 @@ namespace Cielo.Orders.Domain
 		{
 			if (id_component1 == IntPtr.Zero)
 				id_component1 = JNIEnv.GetMethodID (class_ref, "component1", "()Ljava/lang/String;");
-			try {
-				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_component1), JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_component1), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_component2;
@@ -146,10 +137,7 @@ namespace Cielo.Orders.Domain
 		{
 			if (id_component2 == IntPtr.Zero)
 				id_component2 = JNIEnv.GetMethodID (class_ref, "component2", "()Ljava/lang/String;");
-			try {
-				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_component2), JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_component2), JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>
