@@ -59,7 +59,7 @@ namespace Cielo.Orders.Domain	{
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='cielo.orders.domain']/class[@name='Order']/constructor[@name='Order' and count(parameter)=1 and parameter[1][@type='cielo.orders.aidl.ParcelableOrder']]"
 		[Register (".ctor", "(Lcielo/orders/aidl/ParcelableOrder;)V", "")]
-		public unsafe Order (ParcelableOrder parcelabelOrder)
+		public unsafe Order (ParcelableOrder parcelableOrder)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero Handle means a Java peer is already attached to this instance, and
@@ -70,7 +70,7 @@ namespace Cielo.Orders.Domain	{
 			// The single JNI argument is the ParcelableOrder wrapper; a null argument becomes a
 			// null Java reference.
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (parcelabelOrder);
+			__args [0] = new JValue (parcelableOrder);
 			if (GetType () != typeof (Order)) {
 				SetHandle (global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lcielo/orders/aidl/ParcelableOrder;)V", __args),
 						JniHandleOwnership.TransferLocalRef);

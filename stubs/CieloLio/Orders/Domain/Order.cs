@@ -24,7 +24,7 @@ namespace CieloLio.Orders.Domain
 		}
 
 		/// <summary>The order that a parcel carries.</summary>
-		public Order (ParcelableOrder parcelabelOrder) : this (parcelabelOrder.Order)
+		public Order (ParcelableOrder parcelableOrder) : this (parcelableOrder.Order)
 		{
 		}
 
