@@ -4,8 +4,8 @@
  * tinting. The printing path starts at DecodeBitmap, which turns each pixel row into a string of
  * 0/1 characters. BinaryListToHexStringList and BinaryStrToHexString then turn each 8-character
  * group into two hex digits using the shared hexStr and binaryArray tables. HexList2Byte,
- * HexStringToBytes and ConcatArrays join the header and all rows into one byte array. No method keeps
- * state apart from those read-only tables.
+ * HexStringToBytes and ConcatArrays join the header and all rows into one byte array. No method
+ * keeps state apart from those read-only tables.
  */
 using System;
 using System.IO;
